@@ -1,0 +1,443 @@
+using System;
+using GeneXus.Core;
+using GeneXus.Metadata;
+using GeneXus.Http;
+using GeneXus.Utils;
+using GeneXus.Programs;
+
+namespace GeneXus.Programs
+{
+	public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
+	{
+		/// <summary>
+		/// Copies the transaction's working state into the invoice data object in three passes:
+		/// current values, prior values (the _Z members) and null flags (the _N members). Each
+		/// member of the object is written from exactly one field, so a new attribute has to be
+		/// added to every pass that applies to it, or that member keeps whatever value the object
+		/// already held.
+		/// </summary>
+		public void VarsToRow73(  SdtFacturaElectronica obj73  )
+		{
+			// Mode is written here and again as the last statement, so it reads as Gx_mode both
+			// while the fields are set and once the copy is done.
+			obj73.gxTpr_Mode = Gx_mode;
+			obj73.gxTpr_Feiddoctipocfe = A4FEIDDocTipoCFE;
+			obj73.gxTpr_Feiddocserie = A5FEIDDocSerie;
+			obj73.gxTpr_Feiddocnro = A6FEIDDocNro;
+			obj73.gxTpr_Feiddocnrointerno = A571FEIDDocNroInterno;
+			obj73.gxTpr_Feiddocfchemis = A7FEIDDocFchEmis;
+			obj73.gxTpr_Feiddocfchvalor = A572FEIDDocFchValor;
+			obj73.gxTpr_Feiddoctipotraslado = A8FEIDDocTipoTraslado;
+			obj73.gxTpr_Feiddocindpropiedadtype = A520FEIDDOCIndPropiedadType;
+			obj73.gxTpr_Feiddoctipodocprop = A521FEIDDOCTipoDocProp;
+			obj73.gxTpr_Feiddoccodpaisprop = A522FEIDDOCCodPaisProp;
+			obj73.gxTpr_Feiddocdocprop = A523FEIDDOCDocProp;
+			obj73.gxTpr_Feiddocdocpropext = A524FEIDDOCDocPropExt;
+			obj73.gxTpr_Feiddocrznsoctype = A525FEIDDOCRznSocType;
+			obj73.gxTpr_Feiddocperiododesde = A9FEIDDocPeriodoDesde;
+			obj73.gxTpr_Feiddocperiodohasta = A10FEIDDocPeriodoHasta;
+			obj73.gxTpr_Feiddocmntbruto = A11FEIDDocMntBruto;
+			obj73.gxTpr_Feiddocfmapago = A12FEIDDocFmaPago;
+			obj73.gxTpr_Feiddocfchvenc = A13FEIDDocFchVenc;
+			obj73.gxTpr_Feiddocclauventa = A311FEIDDocClauVenta;
+			obj73.gxTpr_Feiddocmodventa = A312FEIDDocModVenta;
+			obj73.gxTpr_Feiddocviatransp = A313FEIDDocViaTransp;
+			obj73.gxTpr_Feiddocinfoadicionaldoc = A435FEIDDocInfoAdicionalDoc;
+			obj73.gxTpr_Feiddocindivaaldiatype = A516FEIDDOCIndIVAalDiaType;
+			obj73.gxTpr_Feiddocsecprof = A517FEIDDOCSecProf;
+			obj73.gxTpr_Feiddocindpagcta3ros = A518FEIDDOCIndPagCta3ros;
+			obj73.gxTpr_Feiddocindcobpropia = A519FEIDDOCIndCobPropia;
+			obj73.gxTpr_Feiddocindcompramereventa = A587FEIDDOCIndCompraMEReventa;
+			obj73.gxTpr_Feemirucemisor = A14FEEMIRUCEmisor;
+			obj73.gxTpr_Feemirznsoc = A15FEEMIRznSoc;
+			obj73.gxTpr_Feeminomcomercial = A16FEEMINomComercial;
+			obj73.gxTpr_Feemigiroemis = A17FEEMIGiroEmis;
+			obj73.gxTpr_Feemicorreoemisor = A19FEEMICorreoEmisor;
+			obj73.gxTpr_Feemiemisucursal = A20FEEMIEmiSucursal;
+			obj73.gxTpr_Feemicdgdgisucur = A21FEEMICdgDGISucur;
+			obj73.gxTpr_Feemidomfiscal = A22FEEMIDomFiscal;
+			obj73.gxTpr_Feemiciudad = A23FEEMICiudad;
+			obj73.gxTpr_Feemidepartamento = A24FEEMIDepartamento;
+			obj73.gxTpr_Feemiinfoadicionalemisor = A436FEEMIInfoAdicionalEmisor;
+			obj73.gxTpr_Ferectipodocrecep = A25FERECTipoDocRecep;
+			obj73.gxTpr_Fereccodpaisrecep = A26FERECCodPaisRecep;
+			obj73.gxTpr_Ferecdocrecep = A27FERECDocRecep;
+			obj73.gxTpr_Ferecrznsocrecep = A28FERECRznSocRecep;
+			obj73.gxTpr_Ferecdirrecep = A29FERECDirRecep;
+			obj73.gxTpr_Ferecciudadrecep = A30FERECCiudadRecep;
+			obj73.gxTpr_Ferecdeptorecep = A31FERECDeptoRecep;
+			obj73.gxTpr_Ferecpaisrecep = A296FERECPaisRecep;
+			obj73.gxTpr_Fereccp = A32FERECCP;
+			obj73.gxTpr_Ferecinfoadicional = A33FERECInfoAdicional;
+			obj73.gxTpr_Fereclugardestent = A297FERECLugarDestEnt;
+			obj73.gxTpr_Fereccompraid = A298FERECCompraId;
+			obj73.gxTpr_Fetottpomoneda = A34FETOTTpoMoneda;
+			obj73.gxTpr_Fetottpocambio = A35FETOTTpoCambio;
+			obj73.gxTpr_Fetotmntnogrv = A36FETOTMntNoGrv;
+			obj73.gxTpr_Fetotmntexpoyasim = A37FETOTMntExpoyAsim;
+			obj73.gxTpr_Fetotmntimpuestoperc = A38FETOTMntImpuestoPerc;
+			obj73.gxTpr_Fetotmntivaensusp = A39FETOTMntIVaenSusp;
+			obj73.gxTpr_Fetotmntnetoivatasamin = A40FETOTMntNetoIvaTasaMin;
+			obj73.gxTpr_Fetotmntnetoivatasabasica = A41FETOTMntNetoIVATasaBasica;
+			obj73.gxTpr_Fetotmntnetoivaotra = A42FETOTMntNetoIVAOtra;
+			obj73.gxTpr_Fetotivatasamin = A43FETOTIVATasaMin;
+			obj73.gxTpr_Fetotivatasabasica = A44FETOTIVATasaBasica;
+			obj73.gxTpr_Fetotmntivatasamin = A45FETOTMntIVATasaMin;
+			obj73.gxTpr_Fetotmntivatasabasica = A46FETOTMntIVATasaBasica;
+			obj73.gxTpr_Fetotmntivaotra = A47FETOTMntIVAOtra;
+			obj73.gxTpr_Fetotmnttotal = A48FETOTMntTotal;
+			obj73.gxTpr_Fetotmnttotretenido = A49FETOTMntTotRetenido;
+			obj73.gxTpr_Fetotmnttotcredfisc = A433FETOTMntTotCredFisc;
+			obj73.gxTpr_Fetotcantlindet = A50FETOTCantLinDet;
+			obj73.gxTpr_Fetotmontonf = A54FETOTMontoNF;
+			obj73.gxTpr_Fetotmntpagar = A55FETOTMntPagar;
+			obj73.gxTpr_Fecabtmstfirma = A102FECabTmstFirma;
+			obj73.gxTpr_Fecabestadofactura = A103FECabEstadoFactura;
+			obj73.gxTpr_Fecabaptaresumen = A224FECabAptaResumen;
+			obj73.gxTpr_Fecabfecharesumen = A104FECabFechaResumen;
+			obj73.gxTpr_Fecabsuperatope = A225FECabSuperaTope;
+			obj73.gxTpr_Fecaena = A107FECAENA;
+			obj73.gxTpr_Fecaednro = A105FECAEDnro;
+			obj73.gxTpr_Fecaehnro = A106FECAEHnro;
+			obj73.gxTpr_Fecaefa = A108FECAEFA;
+			obj73.gxTpr_Fecaefvd = A109FECAEFVD;
+			obj73.gxTpr_Fecaeespecial = A527FECAEEspecial;
+			obj73.gxTpr_Fecaecausalcaeesp = A528FECAECausalCAEEsp;
+			obj73.gxTpr_Fecfrucemisor = A403FECFRucEmisor;
+			obj73.gxTpr_Fecftipodocmdte = A404FECFTipoDocMdte;
+			obj73.gxTpr_Fecfpais = A405FECFPais;
+			obj73.gxTpr_Fecfdocmdte = A406FECFDocMdte;
+			obj73.gxTpr_Fecfnombremdte = A407FECFNombreMdte;
+			obj73.gxTpr_Feerror = A154FEError;
+			// The signed XML pair, the QR image and the PDF get a current value and a null flag,
+			// but the prior-value pass never copies them. Their _Z members are left as the object
+			// already had them.
+			obj73.gxTpr_Fexmlfirmadosinsobre = A156FEXMLFirmadoSinSobre;
+			obj73.gxTpr_Fexmlfirmadosinsobreadenda = A209FEXMLFirmadoSinSobreAdenda;
+			obj73.gxTpr_Sobreid = A157SobreId;
+			obj73.gxTpr_Fenroordid = A340FENroOrdId;
+			obj73.gxTpr_Sobreeeid = A236SobreEEId;
+			obj73.gxTpr_Fenroordidee = A341FENroOrdIdEE;
+			obj73.gxTpr_Feadenda = A179FEAdenda;
+			obj73.gxTpr_Fecorreoreceptor = A180FECorreoReceptor;
+			obj73.gxTpr_Fehash = A231FEHash;
+			obj73.gxTpr_Feqrlink = A259FEQRLink;
+			obj73.gxTpr_Feestadoentreempresas = A232FEEstadoEntreEmpresas;
+			obj73.gxTpr_Fefacturaesexterna = A310FEFacturaEsExterna;
+			obj73.gxTpr_Feqrimage = A314FEQRImage;
+			obj73.gxTpr_Fepdf = A420FEPDF;
+			obj73.gxTpr_Fecorreoreceptorpdf = A426FECorreoReceptorPDF;
+			obj73.gxTpr_Fecorreoreceptorpdfenviado = A427FECorreoReceptorPDFEnviado;
+			obj73.gxTpr_Fecorreoreceptormailmensajeid = A428FECorreoReceptorMailMensajeID;
+			obj73.gxTpr_Fefacturaidunico = A321FEFacturaIdUnico;
+			obj73.gxTpr_Fefacturasincronizada = A324FEFacturaSincronizada;
+			obj73.gxTpr_Fefacturasincornizadainstalacion = A493FEFacturaSincornizadaInstalaci;
+			obj73.gxTpr_Fefininterfase = A344FEFinInterfase;
+			obj73.gxTpr_Feidunico = A378FEIDUnico;
+			obj73.gxTpr_Ferespuestaconfirmada = A384FERespuestaConfirmada;
+			obj73.gxTpr_Fecompsolucionado = A494FECompSolucionado;
+			obj73.gxTpr_Feiddocoriginaltipocfe = A495FEIDDocOriginalTipoCFE;
+			obj73.gxTpr_Feiddocoriginalserie = A496FEIDDocOriginalSerie;
+			obj73.gxTpr_Feiddocoriginalnro = A497FEIDDocOriginalNro;
+			obj73.gxTpr_Fecarucemisor = A500FECARUCEmisor;
+			obj73.gxTpr_Fecatipodocmdte = A501FECATipoDocMdte;
+			obj73.gxTpr_Fecapais = A502FECAPais;
+			obj73.gxTpr_Fecadocmdte = A503FECADocMdte;
+			obj73.gxTpr_Fecanombremdte = A504FECANombreMdte;
+			obj73.gxTpr_Fecaencriptada = A505FECAEncriptada;
+			obj73.gxTpr_Fecertificadothumbprint = A512FECertificadoThumbPrint;
+			obj73.gxTpr_Fefacturaenuso = A513FEFacturaEnUso;
+			obj73.gxTpr_Fefacturaestaciontrabajo = A542FEFacturaEstacionTrabajo;
+			obj73.gxTpr_Fefacturausuariogenera = A543FEFacturaUsuarioGenera;
+			obj73.gxTpr_Fereptpocambio = A613FEREPTpoCambio;
+			// The QR image and PDF names and types are copied here, after the content fields,
+			// while the other two passes keep them next to their content. Each line is a separate
+			// assignment, so a field can be added anywhere in this block.
+			obj73.gxTpr_Feqrimagename = A315FEQRImageName;
+			obj73.gxTpr_Fepdftype = A422FEPDFType;
+			obj73.gxTpr_Feqrimagetype = A316FEQRImageType;
+			obj73.gxTpr_Fepdfname = A421FEPDFName;
+			// These three key fields go last in this pass and first in the prior-value pass. They
+			// are the only fields with no null flag, so every record carries all three.
+			obj73.gxTpr_Empresaid = A1EmpresaId;
+			obj73.gxTpr_Fefechaalta = A2FEFechaAlta;
+			obj73.gxTpr_Fecabid = A3FECabId;
+			// Prior values let a later update tell which fields changed and check the stored row
+			// against what was read. They have to come from the Z fields, not the A fields, or
+			// every field would look unchanged.
+			obj73.gxTpr_Empresaid_Z = Z1EmpresaId;
+			obj73.gxTpr_Fefechaalta_Z = Z2FEFechaAlta;
+			obj73.gxTpr_Fecabid_Z = Z3FECabId;
+			// From here on, each prior value belongs to the current value of the same name above.
+			// Key this pass by field name, not by position, because the order does not match the
+			// first pass.
+			obj73.gxTpr_Feiddoctipocfe_Z = Z4FEIDDocTipoCFE;
+			obj73.gxTpr_Feiddocserie_Z = Z5FEIDDocSerie;
+			obj73.gxTpr_Feiddocnro_Z = Z6FEIDDocNro;
+			obj73.gxTpr_Feiddocnrointerno_Z = Z571FEIDDocNroInterno;
+			obj73.gxTpr_Feiddocfchemis_Z = Z7FEIDDocFchEmis;
+			obj73.gxTpr_Feiddocfchvalor_Z = Z572FEIDDocFchValor;
+			obj73.gxTpr_Feiddoctipotraslado_Z = Z8FEIDDocTipoTraslado;
+			obj73.gxTpr_Feiddocindpropiedadtype_Z = Z520FEIDDOCIndPropiedadType;
+			obj73.gxTpr_Feiddoctipodocprop_Z = Z521FEIDDOCTipoDocProp;
+			obj73.gxTpr_Feiddoccodpaisprop_Z = Z522FEIDDOCCodPaisProp;
+			obj73.gxTpr_Feiddocdocprop_Z = Z523FEIDDOCDocProp;
+			obj73.gxTpr_Feiddocdocpropext_Z = Z524FEIDDOCDocPropExt;
+			obj73.gxTpr_Feiddocrznsoctype_Z = Z525FEIDDOCRznSocType;
+			obj73.gxTpr_Feiddocperiododesde_Z = Z9FEIDDocPeriodoDesde;
+			obj73.gxTpr_Feiddocperiodohasta_Z = Z10FEIDDocPeriodoHasta;
+			obj73.gxTpr_Feiddocmntbruto_Z = Z11FEIDDocMntBruto;
+			obj73.gxTpr_Feiddocfmapago_Z = Z12FEIDDocFmaPago;
+			obj73.gxTpr_Feiddocfchvenc_Z = Z13FEIDDocFchVenc;
+			obj73.gxTpr_Feiddocclauventa_Z = Z311FEIDDocClauVenta;
+			obj73.gxTpr_Feiddocmodventa_Z = Z312FEIDDocModVenta;
+			obj73.gxTpr_Feiddocviatransp_Z = Z313FEIDDocViaTransp;
+			obj73.gxTpr_Feiddocinfoadicionaldoc_Z = Z435FEIDDocInfoAdicionalDoc;
+			obj73.gxTpr_Feiddocindivaaldiatype_Z = Z516FEIDDOCIndIVAalDiaType;
+			obj73.gxTpr_Feiddocsecprof_Z = Z517FEIDDOCSecProf;
+			obj73.gxTpr_Feiddocindpagcta3ros_Z = Z518FEIDDOCIndPagCta3ros;
+			obj73.gxTpr_Feiddocindcobpropia_Z = Z519FEIDDOCIndCobPropia;
+			obj73.gxTpr_Feiddocindcompramereventa_Z = Z587FEIDDOCIndCompraMEReventa;
+			obj73.gxTpr_Feemirucemisor_Z = Z14FEEMIRUCEmisor;
+			obj73.gxTpr_Feemirznsoc_Z = Z15FEEMIRznSoc;
+			obj73.gxTpr_Feeminomcomercial_Z = Z16FEEMINomComercial;
+			obj73.gxTpr_Feemigiroemis_Z = Z17FEEMIGiroEmis;
+			obj73.gxTpr_Feemicorreoemisor_Z = Z19FEEMICorreoEmisor;
+			obj73.gxTpr_Feemiemisucursal_Z = Z20FEEMIEmiSucursal;
+			obj73.gxTpr_Feemicdgdgisucur_Z = Z21FEEMICdgDGISucur;
+			obj73.gxTpr_Feemidomfiscal_Z = Z22FEEMIDomFiscal;
+			obj73.gxTpr_Feemiciudad_Z = Z23FEEMICiudad;
+			obj73.gxTpr_Feemidepartamento_Z = Z24FEEMIDepartamento;
+			obj73.gxTpr_Feemiinfoadicionalemisor_Z = Z436FEEMIInfoAdicionalEmisor;
+			obj73.gxTpr_Ferectipodocrecep_Z = Z25FERECTipoDocRecep;
+			obj73.gxTpr_Fereccodpaisrecep_Z = Z26FERECCodPaisRecep;
+			obj73.gxTpr_Ferecdocrecep_Z = Z27FERECDocRecep;
+			obj73.gxTpr_Ferecrznsocrecep_Z = Z28FERECRznSocRecep;
+			obj73.gxTpr_Ferecdirrecep_Z = Z29FERECDirRecep;
+			obj73.gxTpr_Ferecciudadrecep_Z = Z30FERECCiudadRecep;
+			obj73.gxTpr_Ferecdeptorecep_Z = Z31FERECDeptoRecep;
+			obj73.gxTpr_Ferecpaisrecep_Z = Z296FERECPaisRecep;
+			obj73.gxTpr_Fereccp_Z = Z32FERECCP;
+			obj73.gxTpr_Ferecinfoadicional_Z = Z33FERECInfoAdicional;
+			obj73.gxTpr_Fereclugardestent_Z = Z297FERECLugarDestEnt;
+			obj73.gxTpr_Fereccompraid_Z = Z298FERECCompraId;
+			obj73.gxTpr_Fetottpomoneda_Z = Z34FETOTTpoMoneda;
+			obj73.gxTpr_Fetottpocambio_Z = Z35FETOTTpoCambio;
+			obj73.gxTpr_Fetotmntnogrv_Z = Z36FETOTMntNoGrv;
+			obj73.gxTpr_Fetotmntexpoyasim_Z = Z37FETOTMntExpoyAsim;
+			obj73.gxTpr_Fetotmntimpuestoperc_Z = Z38FETOTMntImpuestoPerc;
+			obj73.gxTpr_Fetotmntivaensusp_Z = Z39FETOTMntIVaenSusp;
+			obj73.gxTpr_Fetotmntnetoivatasamin_Z = Z40FETOTMntNetoIvaTasaMin;
+			obj73.gxTpr_Fetotmntnetoivatasabasica_Z = Z41FETOTMntNetoIVATasaBasica;
+			obj73.gxTpr_Fetotmntnetoivaotra_Z = Z42FETOTMntNetoIVAOtra;
+			obj73.gxTpr_Fetotivatasamin_Z = Z43FETOTIVATasaMin;
+			obj73.gxTpr_Fetotivatasabasica_Z = Z44FETOTIVATasaBasica;
+			obj73.gxTpr_Fetotmntivatasamin_Z = Z45FETOTMntIVATasaMin;
+			obj73.gxTpr_Fetotmntivatasabasica_Z = Z46FETOTMntIVATasaBasica;
+			obj73.gxTpr_Fetotmntivaotra_Z = Z47FETOTMntIVAOtra;
+			obj73.gxTpr_Fetotmnttotal_Z = Z48FETOTMntTotal;
+			obj73.gxTpr_Fetotmnttotretenido_Z = Z49FETOTMntTotRetenido;
+			obj73.gxTpr_Fetotmnttotcredfisc_Z = Z433FETOTMntTotCredFisc;
+			obj73.gxTpr_Fetotcantlindet_Z = Z50FETOTCantLinDet;
+			obj73.gxTpr_Fetotmontonf_Z = Z54FETOTMontoNF;
+			obj73.gxTpr_Fetotmntpagar_Z = Z55FETOTMntPagar;
+			obj73.gxTpr_Fecabtmstfirma_Z = Z102FECabTmstFirma;
+			obj73.gxTpr_Fecabestadofactura_Z = Z103FECabEstadoFactura;
+			obj73.gxTpr_Fecabaptaresumen_Z = Z224FECabAptaResumen;
+			obj73.gxTpr_Fecabfecharesumen_Z = Z104FECabFechaResumen;
+			obj73.gxTpr_Fecabsuperatope_Z = Z225FECabSuperaTope;
+			obj73.gxTpr_Fecaena_Z = Z107FECAENA;
+			obj73.gxTpr_Fecaednro_Z = Z105FECAEDnro;
+			obj73.gxTpr_Fecaehnro_Z = Z106FECAEHnro;
+			obj73.gxTpr_Fecaefa_Z = Z108FECAEFA;
+			obj73.gxTpr_Fecaefvd_Z = Z109FECAEFVD;
+			obj73.gxTpr_Fecaeespecial_Z = Z527FECAEEspecial;
+			obj73.gxTpr_Fecaecausalcaeesp_Z = Z528FECAECausalCAEEsp;
+			obj73.gxTpr_Fecfrucemisor_Z = Z403FECFRucEmisor;
+			obj73.gxTpr_Fecftipodocmdte_Z = Z404FECFTipoDocMdte;
+			obj73.gxTpr_Fecfpais_Z = Z405FECFPais;
+			obj73.gxTpr_Fecfdocmdte_Z = Z406FECFDocMdte;
+			obj73.gxTpr_Fecfnombremdte_Z = Z407FECFNombreMdte;
+			obj73.gxTpr_Feerror_Z = Z154FEError;
+			obj73.gxTpr_Sobreid_Z = Z157SobreId;
+			obj73.gxTpr_Fenroordid_Z = Z340FENroOrdId;
+			obj73.gxTpr_Sobreeeid_Z = Z236SobreEEId;
+			obj73.gxTpr_Fenroordidee_Z = Z341FENroOrdIdEE;
+			obj73.gxTpr_Feadenda_Z = Z179FEAdenda;
+			obj73.gxTpr_Fecorreoreceptor_Z = Z180FECorreoReceptor;
+			obj73.gxTpr_Fehash_Z = Z231FEHash;
+			obj73.gxTpr_Feqrlink_Z = Z259FEQRLink;
+			obj73.gxTpr_Feestadoentreempresas_Z = Z232FEEstadoEntreEmpresas;
+			obj73.gxTpr_Fefacturaesexterna_Z = Z310FEFacturaEsExterna;
+			obj73.gxTpr_Feqrimagename_Z = Z315FEQRImageName;
+			obj73.gxTpr_Feqrimagetype_Z = Z316FEQRImageType;
+			obj73.gxTpr_Fepdfname_Z = Z421FEPDFName;
+			obj73.gxTpr_Fepdftype_Z = Z422FEPDFType;
+			obj73.gxTpr_Fecorreoreceptorpdf_Z = Z426FECorreoReceptorPDF;
+			obj73.gxTpr_Fecorreoreceptorpdfenviado_Z = Z427FECorreoReceptorPDFEnviado;
+			obj73.gxTpr_Fecorreoreceptormailmensajeid_Z = Z428FECorreoReceptorMailMensajeID;
+			obj73.gxTpr_Fefacturaidunico_Z = Z321FEFacturaIdUnico;
+			obj73.gxTpr_Fefacturasincronizada_Z = Z324FEFacturaSincronizada;
+			obj73.gxTpr_Fefacturasincornizadainstalacion_Z = Z493FEFacturaSincornizadaInstalaci;
+			obj73.gxTpr_Fefininterfase_Z = Z344FEFinInterfase;
+			obj73.gxTpr_Feidunico_Z = Z378FEIDUnico;
+			obj73.gxTpr_Ferespuestaconfirmada_Z = Z384FERespuestaConfirmada;
+			obj73.gxTpr_Fecompsolucionado_Z = Z494FECompSolucionado;
+			obj73.gxTpr_Feiddocoriginaltipocfe_Z = Z495FEIDDocOriginalTipoCFE;
+			obj73.gxTpr_Feiddocoriginalserie_Z = Z496FEIDDocOriginalSerie;
+			obj73.gxTpr_Feiddocoriginalnro_Z = Z497FEIDDocOriginalNro;
+			obj73.gxTpr_Fecarucemisor_Z = Z500FECARUCEmisor;
+			obj73.gxTpr_Fecatipodocmdte_Z = Z501FECATipoDocMdte;
+			obj73.gxTpr_Fecapais_Z = Z502FECAPais;
+			obj73.gxTpr_Fecadocmdte_Z = Z503FECADocMdte;
+			obj73.gxTpr_Fecanombremdte_Z = Z504FECANombreMdte;
+			obj73.gxTpr_Fecaencriptada_Z = Z505FECAEncriptada;
+			obj73.gxTpr_Fecertificadothumbprint_Z = Z512FECertificadoThumbPrint;
+			obj73.gxTpr_Fefacturaenuso_Z = Z513FEFacturaEnUso;
+			obj73.gxTpr_Fefacturaestaciontrabajo_Z = Z542FEFacturaEstacionTrabajo;
+			obj73.gxTpr_Fefacturausuariogenera_Z = Z543FEFacturaUsuarioGenera;
+			obj73.gxTpr_Fereptpocambio_Z = Z613FEREPTpoCambio;
+			// Null flags are converted to 16-bit integers, so a set flag becomes 1 and a clear
+			// flag becomes 0. For example, if n7FEIDDocFchEmis is true, Feiddocfchemis_N is 1 and
+			// the issue date stays null whatever value the date holds. Key fields have no flag and
+			// are left out.
+			obj73.gxTpr_Feiddoctipocfe_N = (short)(Convert.ToInt16(n4FEIDDocTipoCFE));
+			obj73.gxTpr_Feiddocserie_N = (short)(Convert.ToInt16(n5FEIDDocSerie));
+			obj73.gxTpr_Feiddocnro_N = (short)(Convert.ToInt16(n6FEIDDocNro));
+			obj73.gxTpr_Feiddocnrointerno_N = (short)(Convert.ToInt16(n571FEIDDocNroInterno));
+			obj73.gxTpr_Feiddocfchemis_N = (short)(Convert.ToInt16(n7FEIDDocFchEmis));
+			obj73.gxTpr_Feiddocfchvalor_N = (short)(Convert.ToInt16(n572FEIDDocFchValor));
+			obj73.gxTpr_Feiddoctipotraslado_N = (short)(Convert.ToInt16(n8FEIDDocTipoTraslado));
+			obj73.gxTpr_Feiddocindpropiedadtype_N = (short)(Convert.ToInt16(n520FEIDDOCIndPropiedadType));
+			obj73.gxTpr_Feiddoctipodocprop_N = (short)(Convert.ToInt16(n521FEIDDOCTipoDocProp));
+			obj73.gxTpr_Feiddoccodpaisprop_N = (short)(Convert.ToInt16(n522FEIDDOCCodPaisProp));
+			obj73.gxTpr_Feiddocdocprop_N = (short)(Convert.ToInt16(n523FEIDDOCDocProp));
+			obj73.gxTpr_Feiddocdocpropext_N = (short)(Convert.ToInt16(n524FEIDDOCDocPropExt));
+			obj73.gxTpr_Feiddocrznsoctype_N = (short)(Convert.ToInt16(n525FEIDDOCRznSocType));
+			obj73.gxTpr_Feiddocperiododesde_N = (short)(Convert.ToInt16(n9FEIDDocPeriodoDesde));
+			obj73.gxTpr_Feiddocperiodohasta_N = (short)(Convert.ToInt16(n10FEIDDocPeriodoHasta));
+			obj73.gxTpr_Feiddocmntbruto_N = (short)(Convert.ToInt16(n11FEIDDocMntBruto));
+			obj73.gxTpr_Feiddocfmapago_N = (short)(Convert.ToInt16(n12FEIDDocFmaPago));
+			obj73.gxTpr_Feiddocfchvenc_N = (short)(Convert.ToInt16(n13FEIDDocFchVenc));
+			obj73.gxTpr_Feiddocclauventa_N = (short)(Convert.ToInt16(n311FEIDDocClauVenta));
+			obj73.gxTpr_Feiddocmodventa_N = (short)(Convert.ToInt16(n312FEIDDocModVenta));
+			obj73.gxTpr_Feiddocviatransp_N = (short)(Convert.ToInt16(n313FEIDDocViaTransp));
+			obj73.gxTpr_Feiddocinfoadicionaldoc_N = (short)(Convert.ToInt16(n435FEIDDocInfoAdicionalDoc));
+			obj73.gxTpr_Feiddocindivaaldiatype_N = (short)(Convert.ToInt16(n516FEIDDOCIndIVAalDiaType));
+			obj73.gxTpr_Feiddocsecprof_N = (short)(Convert.ToInt16(n517FEIDDOCSecProf));
+			obj73.gxTpr_Feiddocindpagcta3ros_N = (short)(Convert.ToInt16(n518FEIDDOCIndPagCta3ros));
+			obj73.gxTpr_Feiddocindcobpropia_N = (short)(Convert.ToInt16(n519FEIDDOCIndCobPropia));
+			obj73.gxTpr_Feiddocindcompramereventa_N = (short)(Convert.ToInt16(n587FEIDDOCIndCompraMEReventa));
+			obj73.gxTpr_Feemirucemisor_N = (short)(Convert.ToInt16(n14FEEMIRUCEmisor));
+			obj73.gxTpr_Feemirznsoc_N = (short)(Convert.ToInt16(n15FEEMIRznSoc));
+			obj73.gxTpr_Feeminomcomercial_N = (short)(Convert.ToInt16(n16FEEMINomComercial));
+			obj73.gxTpr_Feemigiroemis_N = (short)(Convert.ToInt16(n17FEEMIGiroEmis));
+			obj73.gxTpr_Feemicorreoemisor_N = (short)(Convert.ToInt16(n19FEEMICorreoEmisor));
+			obj73.gxTpr_Feemiemisucursal_N = (short)(Convert.ToInt16(n20FEEMIEmiSucursal));
+			obj73.gxTpr_Feemicdgdgisucur_N = (short)(Convert.ToInt16(n21FEEMICdgDGISucur));
+			obj73.gxTpr_Feemidomfiscal_N = (short)(Convert.ToInt16(n22FEEMIDomFiscal));
+			obj73.gxTpr_Feemiciudad_N = (short)(Convert.ToInt16(n23FEEMICiudad));
+			obj73.gxTpr_Feemidepartamento_N = (short)(Convert.ToInt16(n24FEEMIDepartamento));
+			obj73.gxTpr_Feemiinfoadicionalemisor_N = (short)(Convert.ToInt16(n436FEEMIInfoAdicionalEmisor));
+			obj73.gxTpr_Ferectipodocrecep_N = (short)(Convert.ToInt16(n25FERECTipoDocRecep));
+			obj73.gxTpr_Fereccodpaisrecep_N = (short)(Convert.ToInt16(n26FERECCodPaisRecep));
+			obj73.gxTpr_Ferecdocrecep_N = (short)(Convert.ToInt16(n27FERECDocRecep));
+			obj73.gxTpr_Ferecrznsocrecep_N = (short)(Convert.ToInt16(n28FERECRznSocRecep));
+			obj73.gxTpr_Ferecdirrecep_N = (short)(Convert.ToInt16(n29FERECDirRecep));
+			obj73.gxTpr_Ferecciudadrecep_N = (short)(Convert.ToInt16(n30FERECCiudadRecep));
+			obj73.gxTpr_Ferecdeptorecep_N = (short)(Convert.ToInt16(n31FERECDeptoRecep));
+			obj73.gxTpr_Ferecpaisrecep_N = (short)(Convert.ToInt16(n296FERECPaisRecep));
+			obj73.gxTpr_Fereccp_N = (short)(Convert.ToInt16(n32FERECCP));
+			obj73.gxTpr_Ferecinfoadicional_N = (short)(Convert.ToInt16(n33FERECInfoAdicional));
+			obj73.gxTpr_Fereclugardestent_N = (short)(Convert.ToInt16(n297FERECLugarDestEnt));
+			obj73.gxTpr_Fereccompraid_N = (short)(Convert.ToInt16(n298FERECCompraId));
+			obj73.gxTpr_Fetottpomoneda_N = (short)(Convert.ToInt16(n34FETOTTpoMoneda));
+			obj73.gxTpr_Fetottpocambio_N = (short)(Convert.ToInt16(n35FETOTTpoCambio));
+			obj73.gxTpr_Fetotmntnogrv_N = (short)(Convert.ToInt16(n36FETOTMntNoGrv));
+			obj73.gxTpr_Fetotmntexpoyasim_N = (short)(Convert.ToInt16(n37FETOTMntExpoyAsim));
+			obj73.gxTpr_Fetotmntimpuestoperc_N = (short)(Convert.ToInt16(n38FETOTMntImpuestoPerc));
+			obj73.gxTpr_Fetotmntivaensusp_N = (short)(Convert.ToInt16(n39FETOTMntIVaenSusp));
+			obj73.gxTpr_Fetotmntnetoivatasamin_N = (short)(Convert.ToInt16(n40FETOTMntNetoIvaTasaMin));
+			obj73.gxTpr_Fetotmntnetoivatasabasica_N = (short)(Convert.ToInt16(n41FETOTMntNetoIVATasaBasica));
+			obj73.gxTpr_Fetotmntnetoivaotra_N = (short)(Convert.ToInt16(n42FETOTMntNetoIVAOtra));
+			obj73.gxTpr_Fetotivatasamin_N = (short)(Convert.ToInt16(n43FETOTIVATasaMin));
+			obj73.gxTpr_Fetotivatasabasica_N = (short)(Convert.ToInt16(n44FETOTIVATasaBasica));
+			obj73.gxTpr_Fetotmntivatasamin_N = (short)(Convert.ToInt16(n45FETOTMntIVATasaMin));
+			obj73.gxTpr_Fetotmntivatasabasica_N = (short)(Convert.ToInt16(n46FETOTMntIVATasaBasica));
+			obj73.gxTpr_Fetotmntivaotra_N = (short)(Convert.ToInt16(n47FETOTMntIVAOtra));
+			obj73.gxTpr_Fetotmnttotal_N = (short)(Convert.ToInt16(n48FETOTMntTotal));
+			obj73.gxTpr_Fetotmnttotretenido_N = (short)(Convert.ToInt16(n49FETOTMntTotRetenido));
+			obj73.gxTpr_Fetotmnttotcredfisc_N = (short)(Convert.ToInt16(n433FETOTMntTotCredFisc));
+			obj73.gxTpr_Fetotcantlindet_N = (short)(Convert.ToInt16(n50FETOTCantLinDet));
+			obj73.gxTpr_Fetotmontonf_N = (short)(Convert.ToInt16(n54FETOTMontoNF));
+			obj73.gxTpr_Fetotmntpagar_N = (short)(Convert.ToInt16(n55FETOTMntPagar));
+			obj73.gxTpr_Fecabtmstfirma_N = (short)(Convert.ToInt16(n102FECabTmstFirma));
+			obj73.gxTpr_Fecabestadofactura_N = (short)(Convert.ToInt16(n103FECabEstadoFactura));
+			obj73.gxTpr_Fecabaptaresumen_N = (short)(Convert.ToInt16(n224FECabAptaResumen));
+			obj73.gxTpr_Fecabfecharesumen_N = (short)(Convert.ToInt16(n104FECabFechaResumen));
+			obj73.gxTpr_Fecabsuperatope_N = (short)(Convert.ToInt16(n225FECabSuperaTope));
+			obj73.gxTpr_Fecaena_N = (short)(Convert.ToInt16(n107FECAENA));
+			obj73.gxTpr_Fecaednro_N = (short)(Convert.ToInt16(n105FECAEDnro));
+			obj73.gxTpr_Fecaehnro_N = (short)(Convert.ToInt16(n106FECAEHnro));
+			obj73.gxTpr_Fecaefa_N = (short)(Convert.ToInt16(n108FECAEFA));
+			obj73.gxTpr_Fecaefvd_N = (short)(Convert.ToInt16(n109FECAEFVD));
+			obj73.gxTpr_Fecaeespecial_N = (short)(Convert.ToInt16(n527FECAEEspecial));
+			obj73.gxTpr_Fecaecausalcaeesp_N = (short)(Convert.ToInt16(n528FECAECausalCAEEsp));
+			obj73.gxTpr_Fecfrucemisor_N = (short)(Convert.ToInt16(n403FECFRucEmisor));
+			obj73.gxTpr_Fecftipodocmdte_N = (short)(Convert.ToInt16(n404FECFTipoDocMdte));
+			obj73.gxTpr_Fecfpais_N = (short)(Convert.ToInt16(n405FECFPais));
+			obj73.gxTpr_Fecfdocmdte_N = (short)(Convert.ToInt16(n406FECFDocMdte));
+			obj73.gxTpr_Fecfnombremdte_N = (short)(Convert.ToInt16(n407FECFNombreMdte));
+			obj73.gxTpr_Feerror_N = (short)(Convert.ToInt16(n154FEError));
+			// The signed XML pair has a null flag even though the prior-value pass skips it. That
+			// way a cleared signature is still reported as null.
+			obj73.gxTpr_Fexmlfirmadosinsobre_N = (short)(Convert.ToInt16(n156FEXMLFirmadoSinSobre));
+			obj73.gxTpr_Fexmlfirmadosinsobreadenda_N = (short)(Convert.ToInt16(n209FEXMLFirmadoSinSobreAdenda));
+			obj73.gxTpr_Sobreid_N = (short)(Convert.ToInt16(n157SobreId));
+			obj73.gxTpr_Fenroordid_N = (short)(Convert.ToInt16(n340FENroOrdId));
+			obj73.gxTpr_Sobreeeid_N = (short)(Convert.ToInt16(n236SobreEEId));
+			obj73.gxTpr_Fenroordidee_N = (short)(Convert.ToInt16(n341FENroOrdIdEE));
+			obj73.gxTpr_Feadenda_N = (short)(Convert.ToInt16(n179FEAdenda));
+			obj73.gxTpr_Fecorreoreceptor_N = (short)(Convert.ToInt16(n180FECorreoReceptor));
+			obj73.gxTpr_Fehash_N = (short)(Convert.ToInt16(n231FEHash));
+			obj73.gxTpr_Feqrlink_N = (short)(Convert.ToInt16(n259FEQRLink));
+			obj73.gxTpr_Feestadoentreempresas_N = (short)(Convert.ToInt16(n232FEEstadoEntreEmpresas));
+			obj73.gxTpr_Fefacturaesexterna_N = (short)(Convert.ToInt16(n310FEFacturaEsExterna));
+			// The QR and PDF content, name and type each have their own flag, so content can be
+			// null while its name or type is not.
+			obj73.gxTpr_Feqrimage_N = (short)(Convert.ToInt16(n314FEQRImage));
+			obj73.gxTpr_Feqrimagename_N = (short)(Convert.ToInt16(n315FEQRImageName));
+			obj73.gxTpr_Feqrimagetype_N = (short)(Convert.ToInt16(n316FEQRImageType));
+			obj73.gxTpr_Fepdf_N = (short)(Convert.ToInt16(n420FEPDF));
+			obj73.gxTpr_Fepdfname_N = (short)(Convert.ToInt16(n421FEPDFName));
+			obj73.gxTpr_Fepdftype_N = (short)(Convert.ToInt16(n422FEPDFType));
+			obj73.gxTpr_Fecorreoreceptorpdf_N = (short)(Convert.ToInt16(n426FECorreoReceptorPDF));
+			obj73.gxTpr_Fecorreoreceptorpdfenviado_N = (short)(Convert.ToInt16(n427FECorreoReceptorPDFEnviado));
+			obj73.gxTpr_Fecorreoreceptormailmensajeid_N = (short)(Convert.ToInt16(n428FECorreoReceptorMailMensajeID));
+			obj73.gxTpr_Fefacturaidunico_N = (short)(Convert.ToInt16(n321FEFacturaIdUnico));
+			obj73.gxTpr_Fefacturasincronizada_N = (short)(Convert.ToInt16(n324FEFacturaSincronizada));
+			obj73.gxTpr_Fefacturasincornizadainstalacion_N = (short)(Convert.ToInt16(n493FEFacturaSincornizadaInstalaci));
+			obj73.gxTpr_Fefininterfase_N = (short)(Convert.ToInt16(n344FEFinInterfase));
+			obj73.gxTpr_Feidunico_N = (short)(Convert.ToInt16(n378FEIDUnico));
+			obj73.gxTpr_Ferespuestaconfirmada_N = (short)(Convert.ToInt16(n384FERespuestaConfirmada));
+			obj73.gxTpr_Fecompsolucionado_N = (short)(Convert.ToInt16(n494FECompSolucionado));
+			obj73.gxTpr_Feiddocoriginaltipocfe_N = (short)(Convert.ToInt16(n495FEIDDocOriginalTipoCFE));
+			obj73.gxTpr_Feiddocoriginalserie_N = (short)(Convert.ToInt16(n496FEIDDocOriginalSerie));
+			obj73.gxTpr_Feiddocoriginalnro_N = (short)(Convert.ToInt16(n497FEIDDocOriginalNro));
+			obj73.gxTpr_Fecarucemisor_N = (short)(Convert.ToInt16(n500FECARUCEmisor));
+			obj73.gxTpr_Fecatipodocmdte_N = (short)(Convert.ToInt16(n501FECATipoDocMdte));
+			obj73.gxTpr_Fecapais_N = (short)(Convert.ToInt16(n502FECAPais));
+			obj73.gxTpr_Fecadocmdte_N = (short)(Convert.ToInt16(n503FECADocMdte));
+			obj73.gxTpr_Fecanombremdte_N = (short)(Convert.ToInt16(n504FECANombreMdte));
+			obj73.gxTpr_Fecaencriptada_N = (short)(Convert.ToInt16(n505FECAEncriptada));
+			obj73.gxTpr_Fecertificadothumbprint_N = (short)(Convert.ToInt16(n512FECertificadoThumbPrint));
+			obj73.gxTpr_Fefacturaenuso_N = (short)(Convert.ToInt16(n513FEFacturaEnUso));
+			obj73.gxTpr_Fefacturaestaciontrabajo_N = (short)(Convert.ToInt16(n542FEFacturaEstacionTrabajo));
+			obj73.gxTpr_Fefacturausuariogenera_N = (short)(Convert.ToInt16(n543FEFacturaUsuarioGenera));
+			obj73.gxTpr_Fereptpocambio_N = (short)(Convert.ToInt16(n613FEREPTpoCambio));
+			// Mode is written last so the object ends with the transaction's mode, matching the
+			// first assignment.
+			obj73.gxTpr_Mode = Gx_mode;
+		}
+	}
+}
