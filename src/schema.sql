@@ -1,0 +1,343 @@
+-- Schema of the application's database, in SQLite's dialect. A new database file is created from
+-- this file. Tables keep the names and columns that the cursors use; where the given SQL names one
+-- table under another name, a view carries that name.
+
+-- Global and per-company settings (prcgetparm, prcgetempresaparm).
+CREATE TABLE [Parametro] (
+  [ParametroId] TEXT PRIMARY KEY,
+  [ParametroValor] TEXT
+);
+
+CREATE TABLE [EmpresaParametro] (
+  [EmpresaId] INTEGER,
+  [ParametroId] TEXT,
+  [ParametroValor] TEXT,
+  PRIMARY KEY (EmpresaId, ParametroId)
+);
+
+CREATE TABLE [FEFactura] (
+  [EmpresaId] INTEGER,
+  [FEFechaAlta] DATETIME,
+  [FECabId] INTEGER,
+  [FEIDDocTipoCFE] INTEGER,
+  [FEIDDocSerie] TEXT,
+  [FEIDDocNro] INTEGER,
+  [FEIDDocFchEmis] DATETIME,
+  [FEIDDocTipoTraslado] INTEGER,
+  [FEIDDocPeriodoDesde] DATETIME,
+  [FEIDDocPeriodoHasta] DATETIME,
+  [FEIDDocMntBruto] INTEGER,
+  [FEIDDocFmaPago] INTEGER,
+  [FEIDDocFchVenc] DATETIME,
+  [FEEMIRUCEmisor] INTEGER,
+  [FEEMIRznSoc] TEXT,
+  [FEEMINomComercial] TEXT,
+  [FEEMIGiroEmis] TEXT,
+  [FEEMICorreoEmisor] TEXT,
+  [FEEMIEmiSucursal] TEXT,
+  [FEEMICdgDGISucur] INTEGER,
+  [FEEMIDomFiscal] TEXT,
+  [FEEMICiudad] TEXT,
+  [FEEMIDepartamento] TEXT,
+  [FERECTipoDocRecep] INTEGER,
+  [FERECCodPaisRecep] TEXT,
+  [FERECDocRecep] TEXT,
+  [FERECRznSocRecep] TEXT,
+  [FERECDirRecep] TEXT,
+  [FERECCiudadRecep] TEXT,
+  [FERECDeptoRecep] TEXT,
+  [FERECCP] INTEGER,
+  [FERECInfoAdicional] TEXT,
+  [FETOTTpoMoneda] TEXT,
+  [FETOTTpoCambio] NUMERIC,
+  [FETOTMntNoGrv] NUMERIC,
+  [FETOTMntExpoyAsim] NUMERIC,
+  [FETOTMntImpuestoPerc] NUMERIC,
+  [FETOTMntIVaenSusp] NUMERIC,
+  [FETOTMntNetoIvaTasaMin] NUMERIC,
+  [FETOTMntNetoIVATasaBasica] NUMERIC,
+  [FETOTMntNetoIVAOtra] NUMERIC,
+  [FETOTIVATasaMin] NUMERIC,
+  [FETOTIVATasaBasica] NUMERIC,
+  [FETOTMntIVATasaMin] NUMERIC,
+  [FETOTMntIVATasaBasica] NUMERIC,
+  [FETOTMntIVAOtra] NUMERIC,
+  [FETOTMntTotal] NUMERIC,
+  [FETOTMntTotRetenido] NUMERIC,
+  [FETOTCantLinDet] INTEGER,
+  [FETOTMontoNF] NUMERIC,
+  [FETOTMntPagar] NUMERIC,
+  [FECabTmstFirma] DATETIME,
+  [FECabEstadoFactura] TEXT,
+  [FECabFechaResumen] DATETIME,
+  [FECAEDnro] INTEGER,
+  [FECAEHnro] INTEGER,
+  [FECAENA] INTEGER,
+  [FECAEFA] DATETIME,
+  [FECAEFVD] DATETIME,
+  [FEError] TEXT,
+  [FEXMLFirmadoSinSobre] TEXT,
+  [SobreId] INTEGER,
+  [FEAdenda] TEXT,
+  [FECorreoReceptor] TEXT,
+  [FEXMLFirmadoSinSobreAdenda] TEXT,
+  [FECabAptaResumen] INTEGER,
+  [FECabSuperaTope] INTEGER,
+  [FEHash] TEXT,
+  [FEEstadoEntreEmpresas] TEXT,
+  [SobreEEId] INTEGER,
+  [FEQRLink] TEXT,
+  [FERECPaisRecep] TEXT,
+  [FERECLugarDestEnt] TEXT,
+  [FERECCompraId] TEXT,
+  [FEFacturaEsExterna] INTEGER,
+  [FEIDDocClauVenta] TEXT,
+  [FEIDDocModVenta] INTEGER,
+  [FEIDDocViaTransp] INTEGER,
+  [FEQRImage] TEXT,
+  [FEQRImageName] TEXT,
+  [FEQRImageType] TEXT,
+  [FEFacturaIdUnico] TEXT,
+  [FEFacturaSincronizada] INTEGER,
+  [FENroOrdId] INTEGER,
+  [FENroOrdIdEE] INTEGER,
+  [FEFinInterfase] TEXT,
+  [FEIDUnico] TEXT,
+  [FERespuestaConfirmada] INTEGER,
+  [FECFRucEmisor] INTEGER,
+  [FECFTipoDocMdte] INTEGER,
+  [FECFPais] TEXT,
+  [FECFDocMdte] TEXT,
+  [FECFNombreMdte] TEXT,
+  [FEPDF] TEXT,
+  [FEPDFName] TEXT,
+  [FEPDFType] TEXT,
+  [FECorreoReceptorPDF] TEXT,
+  [FECorreoReceptorPDFEnviado] INTEGER,
+  [FECorreoReceptorMailMensajeID] INTEGER,
+  [FETOTMntTotCredFisc] NUMERIC,
+  [FEIDDocInfoAdicionalDoc] TEXT,
+  [FEEMIInfoAdicionalEmisor] TEXT,
+  [FEFacturaSincornizadaInstalaci] INTEGER,
+  [FECompSolucionado] INTEGER,
+  [FEIDDocOriginalTipoCFE] INTEGER,
+  [FEIDDocOriginalSerie] TEXT,
+  [FEIDDocOriginalNro] INTEGER,
+  [FECARUCEmisor] INTEGER,
+  [FECATipoDocMdte] INTEGER,
+  [FECAPais] TEXT,
+  [FECADocMdte] TEXT,
+  [FECANombreMdte] TEXT,
+  [FECAEncriptada] INTEGER,
+  [FECertificadoThumbPrint] TEXT,
+  [FEFacturaEnUso] INTEGER,
+  [FEIDDOCIndIVAalDiaType] INTEGER,
+  [FEIDDOCSecProf] INTEGER,
+  [FEIDDOCIndPagCta3ros] INTEGER,
+  [FEIDDOCIndCobPropia] INTEGER,
+  [FEIDDOCIndPropiedadType] INTEGER,
+  [FEIDDOCTipoDocProp] INTEGER,
+  [FEIDDOCCodPaisProp] TEXT,
+  [FEIDDOCDocProp] TEXT,
+  [FEIDDOCDocPropExt] TEXT,
+  [FEIDDOCRznSocType] TEXT,
+  [FECAEEspecial] INTEGER,
+  [FECAECausalCAEEsp] INTEGER,
+  [FEFacturaEstacionTrabajo] TEXT,
+  [FEFacturaUsuarioGenera] TEXT,
+  [FEIDDocNroInterno] TEXT,
+  [FEIDDocFchValor] DATETIME,
+  [FEIDDOCIndCompraMEReventa] INTEGER,
+  [FEREPTpoCambio] NUMERIC,
+  PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId)
+);
+
+CREATE TABLE [Empresa] (
+  [EmpresaId] INTEGER,
+  [EmpresaRUC] INTEGER,
+  [EmpresaNomComercial] TEXT,
+  [EmpresaCorreo] TEXT,
+  [EmpresaCorreoUsuario] TEXT,
+  [EmpresaInstalacionID] TEXT,
+  PRIMARY KEY (EmpresaId)
+);
+
+CREATE TABLE [FEFacturaFirmas] (
+  [EmpresaId] INTEGER,
+  [FirmaFEFechaAlta] DATETIME,
+  [FirmaFECabID] INTEGER,
+  [FirmaFEXMLFirmadoSinSobre] TEXT,
+  [FirmaFEQRImage] TEXT,
+  [FirmaFEQRImageType] TEXT,
+  [FirmaFEQRImageName] TEXT,
+  [FirmaFEXMLFirmadoSinSobreAdend] TEXT,
+  PRIMARY KEY (EmpresaId, FirmaFEFechaAlta, FirmaFECabID)
+);
+
+CREATE TABLE [Sobre] (
+  [EmpresaId] INTEGER,
+  [SobreId] INTEGER,
+  [SobreFecha] DATETIME,
+  [SobreFechaHora] DATETIME,
+  [SobreXMLGenerado] TEXT,
+  [SobreIdReceptor] INTEGER,
+  [SobreConsultaParm] TEXT,
+  [SobreConsultaFechaHora] DATETIME,
+  [SobreConsultaRealizada] INTEGER,
+  [SobreEnviado] INTEGER,
+  [SobreRespuestaDGI] TEXT,
+  [SobreEstado] TEXT,
+  [SobreConsultaRespuestaDGI] TEXT,
+  [SobreErrorWS] TEXT,
+  [SobreIdUnico] TEXT,
+  [SobreFechaInvocaWS] DATETIME,
+  PRIMARY KEY (EmpresaId, SobreId)
+);
+
+CREATE TABLE [SobreRechazoDGI] (
+  [EmpresaId] INTEGER,
+  [SobreId] INTEGER,
+  [SobreMotivo] TEXT,
+  [SobreGlosa] TEXT,
+  PRIMARY KEY (EmpresaId, SobreId, SobreMotivo)
+);
+
+CREATE TABLE [SobreEE] (
+  [EmpresaId] INTEGER,
+  [SobreEEId] TEXT,
+  [SobreEEXMLGenerado] TEXT,
+  [SobreEEFecha] DATETIME,
+  [SobreEEFechaHora] DATETIME,
+  [SobreEEIdReceptor] INTEGER,
+  [SobreEEEnviado] INTEGER,
+  [SobreEEEstado] TEXT,
+  [SobreEEACKSobreRecGen] INTEGER,
+  [SobreEEACKCFERecGen] INTEGER,
+  [SobreEEACKSobre] TEXT,
+  [SobreEEACKCFE] TEXT,
+  [SobreEECorreoDestinatario] TEXT,
+  [SobreEEEnvioError] TEXT,
+  [SobreEERUTReceptor] INTEGER,
+  [SobreEERUTEmisor] INTEGER,
+  [SobreEECantCFE] INTEGER,
+  [SobreEECorreoOrigen] TEXT,
+  [SobreeEENomArch] TEXT,
+  [SobreEEIdEmisor] INTEGER,
+  [SobreEEExterno] INTEGER,
+  [SobreEEACKCFEEnviado] INTEGER,
+  [SobreEEACKSobreEnviado] INTEGER,
+  [SobreEEMailMensajeID] INTEGER,
+  PRIMARY KEY (EmpresaId, SobreEEId)
+);
+
+CREATE TABLE [CAES] (
+  [EmpresaId] INTEGER,
+  [CAERucE] INTEGER,
+  [CAETCFE] INTEGER,
+  [CAESerie] TEXT,
+  [CAEDNro] INTEGER,
+  [CAEHNro] INTEGER,
+  [CAENA] INTEGER,
+  [CAEFA] DATETIME,
+  [CAEFVD] DATETIME,
+  [CAEUAS] INTEGER,
+  [CAESincronizado] INTEGER,
+  [CAESucursalDgiCod] INTEGER,
+  [CAESCausalCAEEsp] INTEGER,
+  [CAESCAEEspecial] INTEGER,
+  [CAEFmaPago] INTEGER,
+  [CAEEstacionTrabajo] TEXT,
+  PRIMARY KEY (EmpresaId, CAERucE, CAETCFE, CAESerie, CAEDNro)
+);
+
+CREATE TABLE [CAESCAESAsign] (
+  [EmpresaId] INTEGER,
+  [CAERucE] INTEGER,
+  [CAETCFE] INTEGER,
+  [CAESerie] TEXT,
+  [CAEDNro] INTEGER,
+  [CAEEmpresaInstalacionId] TEXT,
+  [CAEInstalacionDNumero] INTEGER,
+  [CAEInstalacionHNumero] INTEGER,
+  [CAEInstalacionUAS] INTEGER,
+  [CAEInstalacionSincronizado] INTEGER,
+  PRIMARY KEY (EmpresaId, CAERucE, CAETCFE, CAESerie, CAEDNro, CAEEmpresaInstalacionId, CAEInstalacionDNumero)
+);
+
+CREATE TABLE [CAESCAESUtilizados] (
+  [EmpresaId] INTEGER,
+  [CAERucE] INTEGER,
+  [CAETCFE] INTEGER,
+  [CAESerie] TEXT,
+  [CAEDNro] INTEGER,
+  [CAEUtilizadoFecha] DATETIME,
+  [CAEUtilizadoNro] INTEGER,
+  [CAEUtilizadoEstado] TEXT,
+  [CAEUtilizadoSincronizado] INTEGER,
+  PRIMARY KEY (EmpresaId, CAERucE, CAETCFE, CAESerie, CAEDNro, CAEUtilizadoNro)
+);
+
+CREATE TABLE [Cotizacion] (
+  [CotizacionMoneda] TEXT,
+  [CotizacionFecha] DATETIME,
+  [CotizacionTipoCambio] NUMERIC,
+  PRIMARY KEY (CotizacionMoneda, CotizacionFecha)
+);
+
+CREATE TABLE [UnidadesIndexadas] (
+  [UIFechaCotizacion] DATETIME,
+  [UIMontoCotizacion] NUMERIC,
+  PRIMARY KEY (UIFechaCotizacion)
+);
+
+CREATE TABLE [CertificadosElectronicos] (
+  [EmpresaId] INTEGER,
+  [CertificadoThumbPrint] TEXT,
+  [CertificadoSubject] TEXT,
+  PRIMARY KEY (EmpresaId, CertificadoThumbPrint)
+);
+
+CREATE TABLE [eFacRUTEmisorMailList] (
+  [eFacRUTEmisorDocNro] TEXT,
+  [eFacRUTEmisorMail] TEXT,
+  PRIMARY KEY (eFacRUTEmisorDocNro)
+);
+
+CREATE TABLE [MailMensaje] (
+  [EmpresaId] INTEGER,
+  [MailMensajeId] INTEGER,
+  [MailMensajeFrom] TEXT,
+  [MailMensajeTo] TEXT,
+  [MailMensajeFechaHoraEnvio] DATETIME,
+  [MailMensajeFechaHoraRecepcion] DATETIME,
+  [MailMensajeEntradaSalida] TEXT,
+  [MailMensajeProcesado] INTEGER,
+  [MailMensajeSubject] TEXT,
+  [MailMensajeBodyHTML] TEXT,
+  [MailMensajeUniqueId] TEXT,
+  [MailMensajeError] TEXT,
+  [MailMensajeErrorBool] INTEGER,
+  [MailMensajeRefInterna] TEXT,
+  PRIMARY KEY (EmpresaId, MailMensajeId)
+);
+
+CREATE TABLE [MailMensajeAdjuntos] (
+  [EmpresaId] INTEGER,
+  [MailMensajeId] TEXT,
+  [MailMensajeBodyAttachmentId] INTEGER,
+  [MailMensajeBodyAttachmentFile] TEXT,
+  [MailMensajeBodyAttachmentFileN] TEXT,
+  [MailMensajeBodyAttachmentFileT] TEXT,
+  [MailMensajeBodyAttachmentFileP] INTEGER,
+  PRIMARY KEY (EmpresaId, MailMensajeId, MailMensajeBodyAttachmentId)
+);
+
+
+-- Invoice child tables and the other names the XML builders read the invoice under.
+
+
+-- Names under which the validation reads the invoice; CAE ranges.
+
+
+-- Envelopes.
+

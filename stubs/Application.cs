@@ -1,0 +1,125 @@
+// Stand-in for the framework runtime: the execution context that every procedure and handler
+// carries, its message list and the settings it reads. Written from the callers in src/.
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using GeneXus.Data;
+using GeneXus.Utils;
+
+namespace GeneXus.Configuration
+{
+	/// <summary>Reads a setting: the environment variable GX_name first, then appSettings.</summary>
+	public static class Config
+	{
+		public static string GetValue(string name, string defaultValue)
+		{
+			string value = Environment.GetEnvironmentVariable("GX_" + name);
+			if (string.IsNullOrEmpty(value))
+			{
+				try { value = ConfigurationManager.AppSettings[name]; }
+				catch (ConfigurationErrorsException) { value = null; }
+			}
+			return string.IsNullOrEmpty(value) ? defaultValue : value;
+		}
+	}
+}
+
+namespace GeneXus.Application
+{
+	public partial interface IGxContext
+	{
+		IGxDataStore GetDataStore(string name);
+		void CommitDataStores(string callerName);
+		void RollbackDataStores(string callerName);
+		void CloseConnections();
+		void SetSubmitInitialConfig(IGxContext ctx);
+		void SetDefaultTheme(string theme);
+		short Gx_err { get; set; }
+		msglist GX_msglist { get; set; }
+		LocalUtil localUtil { get; }
+	}
+
+	/// <summary>
+	/// One context per program run or request. Both data stores, "Default" and "CouldAPP", share
+	/// the one connection to the database that the setting Database names.
+	/// </summary>
+	public partial class GxContext : IGxContext
+	{
+		private GxConnection connection;
+		private readonly Dictionary<string, GxDataStore> dataStores = new Dictionary<string, GxDataStore>();
+		private LocalUtil _localUtil;
+
+		public GxContext()
+		{
+			GX_msglist = new msglist();
+		}
+
+		public short Gx_err { get; set; }
+		public msglist GX_msglist { get; set; }
+		public LocalUtil localUtil { get { return _localUtil ?? (_localUtil = new LocalUtil()); } }
+
+		internal GxConnection Connection
+		{
+			get { return connection ?? (connection = new GxConnection()); }
+		}
+
+		public IGxDataStore GetDataStore(string name)
+		{
+			GxDataStore ds;
+			if (!dataStores.TryGetValue(name, out ds))
+			{
+				ds = new GxDataStore(this, name);
+				dataStores[name] = ds;
+			}
+			return ds;
+		}
+
+		public void CommitDataStores(string callerName)
+		{
+			if (connection != null) connection.Commit();
+		}
+
+		public void RollbackDataStores(string callerName)
+		{
+			if (connection != null) connection.Rollback();
+		}
+
+		/// <summary>What was not committed is rolled back.</summary>
+		public void CloseConnections()
+		{
+			if (connection != null)
+			{
+				connection.Close();
+				connection = null;
+			}
+		}
+
+		public void SetSubmitInitialConfig(IGxContext ctx)
+		{
+		}
+
+		public void SetDefaultTheme(string theme)
+		{
+		}
+	}
+
+	public class msglist
+	{
+		private readonly List<string> items = new List<string>();
+
+		public short DisplayMode { get; set; }
+
+		public int ItemCount { get { return items.Count; } }
+
+		public void addItem(string msg) { items.Add(msg); }
+
+		public void addItem(string msg, int type, string att) { items.Add(msg); }
+
+		public void addItem(string msg, string id, int type, string att) { items.Add(msg); }
+
+		public void removeAllItems() { items.Clear(); }
+
+		/// <summary>1-based, as the callers index it.</summary>
+		public object Item(int i) { return items[i - 1]; }
+	}
+}

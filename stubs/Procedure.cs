@@ -1,0 +1,25 @@
+// Stand-in for the framework runtime: the base class of every generated procedure.
+using GeneXus.Application;
+
+namespace GeneXus.Procedure
+{
+	public abstract class GXProcedure
+	{
+		protected IGxContext context;
+		protected bool IsMain;
+
+		protected msglist GX_msglist
+		{
+			get { return context.GX_msglist; }
+		}
+
+		public virtual void initialize()
+		{
+		}
+
+		/// <summary>A program run as main has nothing left to do once it ends.</summary>
+		protected void exitApplication()
+		{
+		}
+	}
+}
