@@ -333,10 +333,160 @@ CREATE TABLE [MailMensajeAdjuntos] (
 );
 
 
--- Invoice child tables and the other names the XML builders read the invoice under.
+-- The branches of a company and the invoice's child tables, one per level of the invoice.
+CREATE TABLE [Sucursal] (
+  [EmpresaId] INTEGER,
+  [SucursalId] INTEGER,
+  [SucursalNombre] TEXT,
+  [SucursalDireccion] TEXT,
+  [SucursalCodDgiSuc] INTEGER,
+  [SucursalDepartamento] TEXT,
+  [SucursalCiudad] TEXT,
+  PRIMARY KEY (EmpresaId, SucursalId)
+);
+
+CREATE TABLE [FacturaElectronicaEMITel] (
+  [EmpresaId] INTEGER,
+  [FEFechaAlta] DATETIME,
+  [FECabId] INTEGER,
+  [FEEMITelefono] TEXT,
+  PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, FEEMITelefono)
+);
+
+CREATE TABLE [FacturaElectronicaRetencPercep] (
+  [EmpresaId] INTEGER,
+  [FEFechaAlta] DATETIME,
+  [FECabId] INTEGER,
+  [TOTRetencPercepsId] INTEGER,
+  [TOTCodRet] TEXT,
+  [TOTValRetPerc] NUMERIC,
+  PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, TOTRetencPercepsId)
+);
+
+CREATE TABLE [FacturaElectronicaDET] (
+  [EmpresaId] INTEGER,
+  [FEFechaAlta] DATETIME,
+  [FECabId] INTEGER,
+  [DETNroLinDet] INTEGER,
+  [DETIndFact] INTEGER,
+  [DETIndAgenteResp] TEXT,
+  [DETNomItem] TEXT,
+  [DETNCM] TEXT,
+  [DETDscItem] TEXT,
+  [DETCantidad] NUMERIC,
+  [DETUniMed] TEXT,
+  [DETPrecioUnitario] NUMERIC,
+  [DETDescuentoPct] NUMERIC,
+  [DETDescuentoMonto] NUMERIC,
+  [DETRecargoPct] NUMERIC,
+  [DETRecargoMnt] NUMERIC,
+  [DETMontoItem] NUMERIC,
+  PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet)
+);
+
+CREATE TABLE [FacturaElectronicaDETCodItem] (
+  [EmpresaId] INTEGER,
+  [FEFechaAlta] DATETIME,
+  [FECabId] INTEGER,
+  [DETNroLinDet] INTEGER,
+  [DETCodItemId] INTEGER,
+  [DETTpoCod] TEXT,
+  [DETCod] TEXT,
+  PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DETCodItemId)
+);
+
+CREATE TABLE [FacturaElectronicaDETDescuentos] (
+  [EmpresaId] INTEGER,
+  [FEFechaAlta] DATETIME,
+  [FECabId] INTEGER,
+  [DETNroLinDet] INTEGER,
+  [DETDescId] INTEGER,
+  [DETDescTipo] INTEGER,
+  [DETDescVal] NUMERIC,
+  PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DETDescId)
+);
+
+CREATE TABLE [FacturaElectronicaDETRecargos] (
+  [EmpresaId] INTEGER,
+  [FEFechaAlta] DATETIME,
+  [FECabId] INTEGER,
+  [DETNroLinDet] INTEGER,
+  [DetRecargoId] INTEGER,
+  [DETRecargoTipo] INTEGER,
+  [DETRecargoVal] NUMERIC,
+  PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DetRecargoId)
+);
+
+CREATE TABLE [FacturaElectronicaDETRetPerc] (
+  [EmpresaId] INTEGER,
+  [FEFechaAlta] DATETIME,
+  [FECabId] INTEGER,
+  [DETNroLinDet] INTEGER,
+  [DetRetPercId] INTEGER,
+  [DETCodRet] TEXT,
+  [DETTasa] NUMERIC,
+  [DETMntSujetoaRet] NUMERIC,
+  [DETInfoAdicionalRet] TEXT,
+  [DETValRetPerc] NUMERIC,
+  PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DetRetPercId)
+);
+
+CREATE TABLE [FacturaElectronicaSubTot] (
+  [EmpresaId] INTEGER,
+  [FEFechaAlta] DATETIME,
+  [FECabId] INTEGER,
+  [SUBNroSTI] INTEGER,
+  [SUBGlosaSTI] TEXT,
+  [SUBOrdenSTI] INTEGER,
+  [SUBValSubtotSTI] NUMERIC,
+  PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, SUBNroSTI)
+);
+
+CREATE TABLE [FacturaElectronicaDR] (
+  [EmpresaId] INTEGER,
+  [FEFechaAlta] DATETIME,
+  [FECabId] INTEGER,
+  [DRGNroLinDR] INTEGER,
+  [DRGTpoMovDR] TEXT,
+  [DRGTpoDR] INTEGER,
+  [DRGCodDR] INTEGER,
+  [DRGGlosaDR] TEXT,
+  [DRGValorDR] NUMERIC,
+  [DRGIndFactDR] INTEGER,
+  PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, DRGNroLinDR)
+);
+
+CREATE TABLE [FacturaElectronicaMP] (
+  [EmpresaId] INTEGER,
+  [FEFechaAlta] DATETIME,
+  [FECabId] INTEGER,
+  [MPNroLinMP] INTEGER,
+  [MPCodMP] INTEGER,
+  [MPGlosaMP] TEXT,
+  [MPOrdenMP] INTEGER,
+  [MPValorPago] NUMERIC,
+  PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, MPNroLinMP)
+);
+
+CREATE TABLE [FacturaElectronicaREF] (
+  [EmpresaId] INTEGER,
+  [FEFechaAlta] DATETIME,
+  [FECabId] INTEGER,
+  [REFNroLinRef] INTEGER,
+  [REFIndGlobal] INTEGER,
+  [REFTpoDocRef] INTEGER,
+  [REFSerie] TEXT,
+  [REFNroCFERef] INTEGER,
+  [REFRazonRef] TEXT,
+  [REFFechaCFEref] DATETIME,
+  PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, REFNroLinRef)
+);
 
 
--- Names under which the validation reads the invoice; CAE ranges.
+-- Other names under which the XML builders read the invoice and its child tables (views).
+
+
+-- Names under which the validation and the CAE procedures read their tables (views).
 
 
 -- Envelopes.
