@@ -37,6 +37,8 @@ namespace GeneXus.Application
 		short Gx_err { get; set; }
 		msglist GX_msglist { get; set; }
 		LocalUtil localUtil { get; }
+		string GetPhysicalPath();
+		string GetMessage(string id, string lang);
 	}
 
 	/// <summary>
@@ -100,6 +102,18 @@ namespace GeneXus.Application
 
 		public void SetDefaultTheme(string theme)
 		{
+		}
+
+		/// <summary>The folder the program runs from.</summary>
+		public string GetPhysicalPath()
+		{
+			return AppDomain.CurrentDomain.BaseDirectory;
+		}
+
+		/// <summary>There are no message resources here: the message's id stands for its text.</summary>
+		public string GetMessage(string id, string lang)
+		{
+			return id;
 		}
 	}
 

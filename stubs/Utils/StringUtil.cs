@@ -1,5 +1,6 @@
 // Stand-in for the framework runtime: string functions with the semantics the programs rely on.
 using System;
+using System.Globalization;
 
 namespace GeneXus.Utils
 {
@@ -9,6 +10,34 @@ namespace GeneXus.Utils
 		public static int StrCmp(string a, string b)
 		{
 			return string.CompareOrdinal((a ?? "").TrimEnd(' '), (b ?? "").TrimEnd(' '));
+		}
+
+		public static string Trim(string s) { return (s ?? "").Trim(' '); }
+
+		public static string RTrim(string s) { return (s ?? "").TrimEnd(' '); }
+
+		public static string LTrim(string s) { return (s ?? "").TrimStart(' '); }
+
+		public static int Len(string s) { return (s ?? "").Length; }
+
+		/// <summary>
+		/// The number rounded to <paramref name="dec"/> decimals, right-aligned in
+		/// <paramref name="len"/> characters; asterisks when it does not fit.
+		/// </summary>
+		public static string Str(decimal v, int len, int dec)
+		{
+			decimal r = Math.Round(v, dec, MidpointRounding.AwayFromZero);
+			string s = r.ToString("F" + dec, CultureInfo.InvariantCulture);
+			return s.Length > len ? new string('*', len) : s.PadLeft(len);
+		}
+
+		/// <summary>From the 1-based <paramref name="start"/>, at most <paramref name="len"/> characters (-1: to the end).</summary>
+		public static string Substring(string s, int start, int len)
+		{
+			s = s ?? "";
+			if (start < 1 || start > s.Length) return "";
+			int max = s.Length - start + 1;
+			return s.Substring(start - 1, len < 0 || len > max ? max : len);
 		}
 	}
 }
