@@ -1,0 +1,105 @@
+// Stand-in for the framework runtime: the base class of the classes that answer HTTP requests
+// (System.Web handlers) and the response that a context collects. Written from the callers in src/.
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Web;
+using GeneXus.Application;
+
+namespace GeneXus.Http
+{
+	/// <summary>
+	/// A class that answers an HTTP request. Built with no arguments it makes its own context;
+	/// ProcessRequest keeps the URL's parameters (the comma-separated text after "?"), runs
+	/// webExecute and sends what the context's response collected.
+	/// </summary>
+	public class GXHttpHandler : IHttpHandler
+	{
+		protected IGxContext context;
+		protected bool IsMain;
+		private string[] parms = new string[0];
+		private int nextPar;
+
+		public bool IsReusable
+		{
+			get { return false; }
+		}
+
+		public void ProcessRequest(HttpContext httpContext)
+		{
+			string query = httpContext.Request.Url.Query.TrimStart('?');
+			parms = query.Length == 0 ? new string[0] : query.Split(',');
+			nextPar = 0;
+			webExecute();
+			context.GX_webresponse.Send(httpContext.Response);
+		}
+
+		public virtual void webExecute()
+		{
+		}
+
+		public virtual void initialize()
+		{
+		}
+
+		/// <summary>The next URL parameter, decoded; "" when there are no more.</summary>
+		protected string GetNextPar()
+		{
+			return nextPar < parms.Length ? HttpUtility.UrlDecode(parms[nextPar++]) : "";
+		}
+	}
+
+	/// <summary>
+	/// What a request answers: status, headers and text. It is collected here whether or not
+	/// there is an HTTP request, and sent when the handler that owns the context ends.
+	/// </summary>
+	public class GxHttpResponse
+	{
+		private readonly StringBuilder text = new StringBuilder();
+		private readonly List<KeyValuePair<string, string>> headers = new List<KeyValuePair<string, string>>();
+
+		public GxHttpResponse()
+		{
+			StatusCode = 200;
+		}
+
+		public int StatusCode { get; set; }
+
+		public string Text
+		{
+			get { return text.ToString(); }
+		}
+
+		/// <summary>The last value given to the header, or null.</summary>
+		public string GetHeader(string name)
+		{
+			string value = null;
+			foreach (KeyValuePair<string, string> h in headers)
+				if (string.Equals(h.Key, name, StringComparison.OrdinalIgnoreCase)) value = h.Value;
+			return value;
+		}
+
+		public void AddString(string s)
+		{
+			text.Append(s);
+		}
+
+		public void AppendHeader(string name, string value)
+		{
+			headers.Add(new KeyValuePair<string, string>(name, value));
+		}
+
+		internal void Send(HttpResponse response)
+		{
+			response.StatusCode = StatusCode;
+			foreach (KeyValuePair<string, string> h in headers)
+			{
+				if (string.Equals(h.Key, "Content-Type", StringComparison.OrdinalIgnoreCase))
+					response.ContentType = h.Value;
+				else
+					response.AppendHeader(h.Key, h.Value);
+			}
+			response.Write(text.ToString());
+		}
+	}
+}
