@@ -120,7 +120,6 @@ namespace GeneXus.Programs
 					}
 				}
 			);
-			/* GeneXus formulas. */
 			context.Gx_err = 0;
 		}
 
