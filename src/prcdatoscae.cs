@@ -465,9 +465,8 @@ namespace GeneXus.Programs {
           new ForEachCursor(def[0])
          ,new UpdateCursor(def[1])
          ,new UpdateCursor(def[2])
-         ,new ForEachCursor(def[3])
-         ,new UpdateCursor(def[4])
-         ,new UpdateCursor(def[5])
+         ,new ForEachCursor(def[2])
+         ,new UpdateCursor(def[3])
        };
     }
 

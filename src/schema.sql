@@ -487,6 +487,21 @@ CREATE TABLE [FacturaElectronicaREF] (
 
 
 -- Names under which the validation and the CAE procedures read their tables (views).
+-- prcvalidadatos reads the invoice header as FacturaElectronica.
+CREATE VIEW [FacturaElectronica] AS SELECT * FROM [FEFactura];
+
+-- prcvalidadatos (P001A6) reads the billing indicator of a line's retention rows from the
+-- retention table itself.
+ALTER TABLE [FacturaElectronicaDETRetPerc] ADD COLUMN [DETIndFact] INTEGER;
+
+-- A company's daily summary (report) by date and its state; marcarresumencomopendiente sets
+-- "PE" (pending) on the days whose summary must be built again.
+CREATE TABLE [Resumen] (
+  [EmpresaId] INTEGER,
+  [ResumenFecha] DATETIME,
+  [ResumenEstado] TEXT,
+  PRIMARY KEY (EmpresaId, ResumenFecha)
+);
 
 
 -- Envelopes.
