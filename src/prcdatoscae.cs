@@ -488,7 +488,7 @@ namespace GeneXus.Programs {
           };
           Object[] prmP002F3;
           prmP002F3 = new Object[] {
-          new ParDef("CAESincronizado",GXType.Boolean,4,0) ,
+          new ParDef("CAESincronizado",GXType.Boolean,4,0){Nullable=true} ,
           new ParDef("EmpresaId",GXType.Int64,15,0) ,
           new ParDef("CAERucE",GXType.Int64,15,0) ,
           new ParDef("CAETCFE",GXType.Int16,4,0) ,
@@ -503,7 +503,7 @@ namespace GeneXus.Programs {
           };
           Object[] prmP002F6;
           prmP002F6 = new Object[] {
-          new ParDef("CAESincronizado",GXType.Boolean,4,0) ,
+          new ParDef("CAESincronizado",GXType.Boolean,4,0){Nullable=true} ,
           new ParDef("EmpresaId",GXType.Int64,15,0) ,
           new ParDef("CAERucE",GXType.Int64,15,0) ,
           new ParDef("CAETCFE",GXType.Int16,4,0) ,
