@@ -95,7 +95,6 @@ namespace GeneXus.Programs
 					}
 				}
 			);
-			/* GeneXus formulas. */
 			context.Gx_err = 0;
 		}
 

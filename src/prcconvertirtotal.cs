@@ -70,7 +70,6 @@ namespace GeneXus.Programs
 
 		public override void initialize( )
 		{
-			/* GeneXus formulas. */
 			context.Gx_err = 0;
 		}
 

@@ -189,7 +189,6 @@ namespace GeneXus.Programs
 					}
 				}
 			);
-			/* GeneXus formulas. */
 			context.Gx_err = 0;
 		}
 

@@ -101,7 +101,6 @@ namespace GeneXus.Programs
 					}
 				}
 			);
-			/* GeneXus formulas. */
 			context.Gx_err = 0;
 		}
 

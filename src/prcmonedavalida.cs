@@ -78,7 +78,6 @@ namespace GeneXus.Programs
 		public override void initialize( )
 		{
 			AV11letra = "";
-			/* GeneXus formulas. */
 			context.Gx_err = 0;
 		}
 
