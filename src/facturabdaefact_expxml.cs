@@ -2079,10 +2079,6 @@ public class facturabdaefact_expxml__default : DataStoreHelperBase, IDataStoreHe
               ((bool[]) buf[25])[0] = rslt.wasNull();
               ((decimal[]) buf[26])[0] = rslt.getDecimal(16);
               ((bool[]) buf[27])[0] = rslt.wasNull();
-              ((decimal[]) buf[28])[0] = rslt.getDecimal(17);
-              ((bool[]) buf[29])[0] = rslt.wasNull();
-              ((decimal[]) buf[30])[0] = rslt.getDecimal(18);
-              ((bool[]) buf[31])[0] = rslt.wasNull();
               return;
            case 4 :
               ((long[]) buf[0])[0] = rslt.getLong(1);
@@ -2140,14 +2136,12 @@ public class facturabdaefact_expxml__default : DataStoreHelperBase, IDataStoreHe
               ((bool[]) buf[7])[0] = rslt.wasNull();
               ((short[]) buf[8])[0] = rslt.getShort(7);
               ((bool[]) buf[9])[0] = rslt.wasNull();
-              ((short[]) buf[10])[0] = rslt.getShort(8);
+              ((string[]) buf[10])[0] = rslt.getString(8, 50);
               ((bool[]) buf[11])[0] = rslt.wasNull();
-              ((string[]) buf[12])[0] = rslt.getString(9, 50);
+              ((decimal[]) buf[12])[0] = rslt.getDecimal(9);
               ((bool[]) buf[13])[0] = rslt.wasNull();
-              ((decimal[]) buf[14])[0] = rslt.getDecimal(10);
+              ((short[]) buf[14])[0] = rslt.getShort(10);
               ((bool[]) buf[15])[0] = rslt.wasNull();
-              ((short[]) buf[16])[0] = rslt.getShort(11);
-              ((bool[]) buf[17])[0] = rslt.wasNull();
               return;
            case 9 :
               ((long[]) buf[0])[0] = rslt.getLong(1);

@@ -168,9 +168,9 @@ public class facturabdaerem_expxml__default : DataStoreHelperBase, IDataStoreHel
 				((bool[]) buf[44])[0] = rslt.wasNull(25);
 				((string[]) buf[45])[0] = rslt.getString(26, 40);
 				((bool[]) buf[46])[0] = rslt.wasNull(26);
-				((short[]) buf[47])[0] = rslt.getShort(27);
+				((string[]) buf[47])[0] = rslt.getVarchar(27);
 				((bool[]) buf[48])[0] = rslt.wasNull(27);
-				((string[]) buf[49])[0] = rslt.getVarchar(28);
+				((short[]) buf[49])[0] = rslt.getShort(28);
 				((bool[]) buf[50])[0] = rslt.wasNull(28);
 				((string[]) buf[51])[0] = rslt.getVarchar(29);
 				((bool[]) buf[52])[0] = rslt.wasNull(29);

@@ -484,6 +484,95 @@ CREATE TABLE [FacturaElectronicaREF] (
 
 
 -- Other names under which the XML builders read the invoice and its child tables (views).
+-- The e-Ticket builder (facturabdaetckxml) reads the header split in six WK_ tables, one per part
+-- of the document, and the company and branch under other names.
+CREATE VIEW [WK_FEConfEmpresa] AS SELECT * FROM [Empresa];
+CREATE VIEW [WK_FECabezaCFE] AS SELECT [EmpresaId], [FEFechaAlta], [FECabId] FROM [FEFactura];
+CREATE VIEW [WK_FEEncabezadoCFE] AS
+  SELECT [EmpresaId], [FEFechaAlta], [FECabId], [FEIDDocTipoCFE], [FEIDDocSerie], [FEIDDocNro],
+    [FEIDDocFchEmis], [FEIDDocTipoTraslado], [FEIDDocPeriodoDesde], [FEIDDocPeriodoHasta],
+    [FEIDDocMntBruto], [FEIDDocFmaPago], [FEIDDocFchVenc], [FEIDDocClauVenta], [FEIDDocModVenta],
+    [FEIDDocViaTransp], [FEIDDocInfoAdicionalDoc], [FEIDDocOriginalTipoCFE],
+    [FEIDDocOriginalSerie], [FEIDDocOriginalNro], [FEIDDOCIndIVAalDiaType], [FEIDDOCSecProf],
+    [FEIDDOCIndPagCta3ros], [FEIDDOCIndCobPropia], [FEIDDOCIndPropiedadType],
+    [FEIDDOCTipoDocProp], [FEIDDOCCodPaisProp], [FEIDDOCDocProp], [FEIDDOCDocPropExt],
+    [FEIDDOCRznSocType], [FEIDDocNroInterno], [FEIDDocFchValor], [FEIDDOCIndCompraMEReventa]
+  FROM [FEFactura];
+CREATE VIEW [WK_FEEmisor] AS
+  SELECT [EmpresaId], [FEFechaAlta], [FECabId], [FEEMIRUCEmisor], [FEEMIRznSoc],
+    [FEEMINomComercial], [FEEMIGiroEmis], [FEEMICorreoEmisor], [FEEMIEmiSucursal],
+    [FEEMICdgDGISucur], [FEEMIDomFiscal], [FEEMICiudad], [FEEMIDepartamento],
+    [FEEMIInfoAdicionalEmisor]
+  FROM [FEFactura];
+CREATE VIEW [WK_FEReceptor] AS
+  SELECT [EmpresaId], [FEFechaAlta], [FECabId], [FERECTipoDocRecep], [FERECCodPaisRecep],
+    [FERECDocRecep], [FERECRznSocRecep], [FERECDirRecep], [FERECCiudadRecep], [FERECDeptoRecep],
+    [FERECCP], [FERECInfoAdicional], [FERECPaisRecep], [FERECLugarDestEnt], [FERECCompraId]
+  FROM [FEFactura];
+CREATE VIEW [WK_FETotales] AS
+  SELECT [EmpresaId], [FEFechaAlta], [FECabId], [FETOTTpoMoneda], [FETOTTpoCambio],
+    [FETOTMntNoGrv], [FETOTMntExpoyAsim], [FETOTMntImpuestoPerc], [FETOTMntIVaenSusp],
+    [FETOTMntNetoIvaTasaMin], [FETOTMntNetoIVATasaBasica], [FETOTMntNetoIVAOtra],
+    [FETOTIVATasaMin], [FETOTIVATasaBasica], [FETOTMntIVATasaMin], [FETOTMntIVATasaBasica],
+    [FETOTMntIVAOtra], [FETOTMntTotal], [FETOTMntTotRetenido], [FETOTCantLinDet], [FETOTMontoNF],
+    [FETOTMntPagar], [FETOTMntTotCredFisc]
+  FROM [FEFactura];
+CREATE VIEW [WK_FECompFiscalData] AS
+  SELECT [EmpresaId], [FEFechaAlta], [FECabId], [FECARUCEmisor], [FECATipoDocMdte], [FECAPais],
+    [FECADocMdte], [FECANombreMdte]
+  FROM [FEFactura];
+CREATE VIEW [WK_FEEmisorTelefono] AS SELECT * FROM [FacturaElectronicaEMITel];
+CREATE VIEW [FESucursal] AS SELECT * FROM [Sucursal];
+CREATE VIEW [WK_FETotalesRETPERC] AS SELECT * FROM [FacturaElectronicaRetencPercep];
+CREATE VIEW [WK_FEReceptor_Detalle] AS SELECT * FROM [FacturaElectronicaDET];
+CREATE VIEW [WK_FEReceptor_Detalle_Items] AS SELECT * FROM [FacturaElectronicaDETCodItem];
+CREATE VIEW [WK_FEReceptor_Detalle_Items_Subdescuentos] AS SELECT * FROM [FacturaElectronicaDETDescuentos];
+CREATE VIEW [WK_FEReceptor_Detalle_Items_Subrecargos] AS SELECT * FROM [FacturaElectronicaDETRecargos];
+CREATE VIEW [WK_FEReceptor_Detalle_Items_RetencPercep] AS SELECT * FROM [FacturaElectronicaDETRetPerc];
+CREATE VIEW [WK_FESubTotInfo] AS SELECT * FROM [FacturaElectronicaSubTot];
+CREATE VIEW [WK_FEDscRcgGlobal] AS SELECT * FROM [FacturaElectronicaDR];
+-- P000Z13 reads the payment order as MPOrden.
+CREATE VIEW [WK_FEMediosPago] AS SELECT *, [MPOrdenMP] AS [MPOrden] FROM [FacturaElectronicaMP];
+CREATE VIEW [WK_FEReferencia] AS SELECT * FROM [FacturaElectronicaREF];
+
+-- The export invoice builder (facturabdaefact_expxml).
+CREATE VIEW [FECab] AS SELECT * FROM [FEFactura];
+CREATE VIEW [EMP] AS SELECT * FROM [Empresa];
+CREATE VIEW [CABTEL] AS SELECT * FROM [FacturaElectronicaEMITel];
+CREATE VIEW [SUC] AS SELECT * FROM [Sucursal];
+-- P002Q4 joins SUCACEMPRDGI on its parameters only (the branch codes of the companies).
+CREATE VIEW [SUCACEMPRDGI] AS SELECT [EmpresaId], [SucursalCodDgiSuc] FROM [Sucursal];
+-- P002Q5 takes the line number from FEDETITEM and every other line column from ITEM, joined on
+-- EmpresaId and ItemId = DETCodItemId. Both views carry the line's own key in those columns, so
+-- each line meets itself.
+CREATE VIEW [FEDETITEM] AS SELECT *, [FEFechaAlta] || '/' || [FECabId] || '/' || [DETNroLinDet] AS [DETCodItemId] FROM [FacturaElectronicaDET];
+CREATE VIEW [ITEM] AS SELECT *, [FEFechaAlta] || '/' || [FECabId] || '/' || [DETNroLinDet] AS [ItemId] FROM [FacturaElectronicaDET];
+CREATE VIEW [FEDETITEMCOD] AS SELECT * FROM [FacturaElectronicaDETCodItem];
+CREATE VIEW [FEDETSUBDESC] AS SELECT * FROM [FacturaElectronicaDETDescuentos];
+CREATE VIEW [FEDETSUBREC] AS SELECT * FROM [FacturaElectronicaDETRecargos];
+CREATE VIEW [SUBTOT] AS SELECT * FROM [FacturaElectronicaSubTot];
+CREATE VIEW [DSCRGGLOBAL] AS SELECT * FROM [FacturaElectronicaDR];
+CREATE VIEW [MEDSPAGO] AS SELECT * FROM [FacturaElectronicaMP];
+CREATE VIEW [REFERENCIA] AS SELECT * FROM [FacturaElectronicaREF];
+
+-- The export delivery note builder (facturabdaerem_expxml). EMPRESA and SUCURSAL are the tables
+-- Empresa and Sucursal (names are not case-sensitive). P002R2 reads EmpresaRUC from the header and
+-- P002R3 orders the phones by FEEMITelNro, so the views carry those columns.
+CREATE VIEW [FECABREM] AS SELECT F.*, (SELECT E.[EmpresaRUC] FROM [Empresa] E WHERE E.[EmpresaId] = F.[EmpresaId]) AS [EmpresaRUC] FROM [FEFactura] F;
+CREATE VIEW [FEEMITELEM] AS SELECT *, [FEEMITelefono] AS [FEEMITelNro] FROM [FacturaElectronicaEMITel];
+CREATE VIEW [FEDETREM] AS SELECT * FROM [FacturaElectronicaDET];
+CREATE VIEW [FEDETCODITEMREM] AS SELECT * FROM [FacturaElectronicaDETCodItem];
+CREATE VIEW [FESUBTOTINFOREM] AS SELECT * FROM [FacturaElectronicaSubTot];
+CREATE VIEW [FEREFERENCIAREM] AS SELECT * FROM [FacturaElectronicaREF];
+
+-- The delivery note builder (facturabdaeremxml), whose names carry a schema prefix that the data
+-- layer drops. Empresa and Sucursal are the tables. P00112 reads EmpresaRUC from the header.
+CREATE VIEW [FEEncabezado] AS SELECT F.*, (SELECT E.[EmpresaRUC] FROM [Empresa] E WHERE E.[EmpresaId] = F.[EmpresaId]) AS [EmpresaRUC] FROM [FEFactura] F;
+CREATE VIEW [FEEmisorCAT] AS SELECT * FROM [FacturaElectronicaEMITel];
+CREATE VIEW [FEDetalle] AS SELECT * FROM [FacturaElectronicaDET];
+CREATE VIEW [FECodItems] AS SELECT * FROM [FacturaElectronicaDETCodItem];
+CREATE VIEW [FESubTotInfo] AS SELECT * FROM [FacturaElectronicaSubTot];
+CREATE VIEW [FEReferencia] AS SELECT * FROM [FacturaElectronicaREF];
 
 
 -- Names under which the validation and the CAE procedures read their tables (views).
