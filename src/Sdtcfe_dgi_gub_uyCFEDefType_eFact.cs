@@ -1,0 +1,122 @@
+// CFE data type, namespace http://cfe.dgi.gub.uy. The e-Factura (element eFact of CFE).
+// Element names and their order follow the published CFE format; the XML form is made by GxUserType.
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs
+{
+	public class Sdtcfe_dgi_gub_uyCFEDefType_eFact : GxUserType
+	{
+		public Sdtcfe_dgi_gub_uyCFEDefType_eFact( IGxContext context )
+		{
+			this.context = context;
+		}
+
+		[XmlElement(ElementName = "Encabezado", Order = 1)]
+		public Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado gxTpr_Encabezado
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado = new Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado = value; }
+		}
+
+		[XmlElement(ElementName = "Detalle", Order = 2)]
+		public Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle gxTpr_Detalle
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle = new Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle = value; }
+		}
+
+		[XmlElement(ElementName = "SubTotInfo", Order = 3)]
+		public Sdtcfe_dgi_gub_uyCFEDefType_SubTotInfo gxTpr_Subtotinfo
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Subtotinfo == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Subtotinfo = new Sdtcfe_dgi_gub_uyCFEDefType_SubTotInfo(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Subtotinfo;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Subtotinfo = value; }
+		}
+
+		[XmlElement(ElementName = "DscRcgGlobal", Order = 4)]
+		public Sdtcfe_dgi_gub_uyCFEDefType_DscRcgGlobal gxTpr_Dscrcgglobal
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Dscrcgglobal == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Dscrcgglobal = new Sdtcfe_dgi_gub_uyCFEDefType_DscRcgGlobal(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Dscrcgglobal;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Dscrcgglobal = value; }
+		}
+
+		[XmlElement(ElementName = "MediosPago", Order = 5)]
+		public Sdtcfe_dgi_gub_uyCFEDefType_MediosPago gxTpr_Mediospago
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Mediospago == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Mediospago = new Sdtcfe_dgi_gub_uyCFEDefType_MediosPago(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Mediospago;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Mediospago = value; }
+		}
+
+		[XmlElement(ElementName = "Referencia", Order = 6)]
+		public Sdtcfe_dgi_gub_uyCFEDefType_Referencia gxTpr_Referencia
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia = new Sdtcfe_dgi_gub_uyCFEDefType_Referencia(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia = value; }
+		}
+
+		[XmlElement(ElementName = "Compl_Fiscal", Order = 8)]
+		public Sdtcfe_dgi_gub_uyCFEDefType_Compl_Fiscal gxTpr_Compl_fiscal
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_fiscal == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_fiscal = new Sdtcfe_dgi_gub_uyCFEDefType_Compl_Fiscal(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_fiscal;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_fiscal = value; }
+		}
+
+		private Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado;
+		private Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle;
+		private Sdtcfe_dgi_gub_uyCFEDefType_SubTotInfo gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Subtotinfo;
+		private Sdtcfe_dgi_gub_uyCFEDefType_DscRcgGlobal gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Dscrcgglobal;
+		private Sdtcfe_dgi_gub_uyCFEDefType_MediosPago gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Mediospago;
+		private Sdtcfe_dgi_gub_uyCFEDefType_Referencia gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia;
+		private Sdtcfe_dgi_gub_uyCFEDefType_Compl_Fiscal gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_fiscal;
+	}
+}

@@ -1,0 +1,107 @@
+// CFE data type, namespace http://cfe.dgi.gub.uy. The export e-Factura (element eFact_Exp of CFE).
+// Element names and their order follow the published CFE format; the XML form is made by GxUserType.
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs
+{
+	public class Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp : GxUserType
+	{
+		public Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp( IGxContext context )
+		{
+			this.context = context;
+		}
+
+		[XmlElement(ElementName = "Encabezado", Order = 1)]
+		public Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado gxTpr_Encabezado
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado = new Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado = value; }
+		}
+
+		[XmlElement(ElementName = "Detalle", Order = 2)]
+		public Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Detalle gxTpr_Detalle
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Detalle == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Detalle = new Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Detalle(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Detalle;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Detalle = value; }
+		}
+
+		[XmlElement(ElementName = "SubTotInfo", Order = 3)]
+		public Sdtcfe_dgi_gub_uyCFEDefType_SubTotInfo gxTpr_Subtotinfo
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Subtotinfo == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Subtotinfo = new Sdtcfe_dgi_gub_uyCFEDefType_SubTotInfo(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Subtotinfo;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Subtotinfo = value; }
+		}
+
+		[XmlElement(ElementName = "DscRcgGlobal", Order = 4)]
+		public Sdtcfe_dgi_gub_uyCFEDefType_DscRcgGlobal gxTpr_Dscrcgglobal
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Dscrcgglobal == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Dscrcgglobal = new Sdtcfe_dgi_gub_uyCFEDefType_DscRcgGlobal(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Dscrcgglobal;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Dscrcgglobal = value; }
+		}
+
+		[XmlElement(ElementName = "MediosPago", Order = 5)]
+		public Sdtcfe_dgi_gub_uyCFEDefType_MediosPago gxTpr_Mediospago
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Mediospago == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Mediospago = new Sdtcfe_dgi_gub_uyCFEDefType_MediosPago(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Mediospago;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Mediospago = value; }
+		}
+
+		[XmlElement(ElementName = "Referencia", Order = 6)]
+		public Sdtcfe_dgi_gub_uyCFEDefType_Referencia gxTpr_Referencia
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Referencia == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Referencia = new Sdtcfe_dgi_gub_uyCFEDefType_Referencia(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Referencia;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Referencia = value; }
+		}
+
+		private Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Encabezado;
+		private Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Detalle gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Detalle;
+		private Sdtcfe_dgi_gub_uyCFEDefType_SubTotInfo gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Subtotinfo;
+		private Sdtcfe_dgi_gub_uyCFEDefType_DscRcgGlobal gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Dscrcgglobal;
+		private Sdtcfe_dgi_gub_uyCFEDefType_MediosPago gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Mediospago;
+		private Sdtcfe_dgi_gub_uyCFEDefType_Referencia gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp_Referencia;
+	}
+}

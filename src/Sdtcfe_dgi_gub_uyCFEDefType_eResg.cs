@@ -1,0 +1,77 @@
+// CFE data type, namespace http://cfe.dgi.gub.uy. The e-Resguardo (withholding receipt) (element eResg of CFE).
+// Element names and their order follow the published CFE format; the XML form is made by GxUserType.
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs
+{
+	public class Sdtcfe_dgi_gub_uyCFEDefType_eResg : GxUserType
+	{
+		public Sdtcfe_dgi_gub_uyCFEDefType_eResg( IGxContext context )
+		{
+			this.context = context;
+		}
+
+		[XmlElement(ElementName = "Encabezado", Order = 1)]
+		public Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado gxTpr_Encabezado
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado = new Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado = value; }
+		}
+
+		[XmlElement(ElementName = "Detalle", Order = 2)]
+		public Sdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle gxTpr_Detalle
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle = new Sdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle = value; }
+		}
+
+		[XmlElement(ElementName = "SubTotInfo", Order = 3)]
+		public Sdtcfe_dgi_gub_uyCFEDefType_SubTotInfo gxTpr_Subtotinfo
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Subtotinfo == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Subtotinfo = new Sdtcfe_dgi_gub_uyCFEDefType_SubTotInfo(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Subtotinfo;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Subtotinfo = value; }
+		}
+
+		[XmlElement(ElementName = "Referencia", Order = 4)]
+		public Sdtcfe_dgi_gub_uyCFEDefType_Referencia gxTpr_Referencia
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia = new Sdtcfe_dgi_gub_uyCFEDefType_Referencia(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia = value; }
+		}
+
+		private Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Encabezado;
+		private Sdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Detalle;
+		private Sdtcfe_dgi_gub_uyCFEDefType_SubTotInfo gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Subtotinfo;
+		private Sdtcfe_dgi_gub_uyCFEDefType_Referencia gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eResg_Referencia;
+	}
+}

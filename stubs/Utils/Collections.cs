@@ -1,0 +1,44 @@
+// Stand-in for the framework runtime: the collections that data types hold. Positions are 1-based.
+using System.Collections;
+using System.Collections.Generic;
+
+namespace GeneXus.Utils
+{
+	/// <summary>A collection seen without its item type (used by the XML serialization).</summary>
+	public interface IGxCollection : IEnumerable
+	{
+		int Count { get; }
+		/// <summary>Position 0 appends; position n (1-based) inserts before the n-th item.</summary>
+		void Add(object item, int idx);
+		object Item(int idx);
+		void Clear();
+	}
+
+	/// <summary>A collection of items of one type: data types or simple values.</summary>
+	public class GxSimpleCollection<T> : IGxCollection, IEnumerable<T>
+	{
+		private readonly List<T> items = new List<T>();
+
+		public int Count { get { return items.Count; } }
+
+		public void Add(T item, int idx)
+		{
+			if (idx <= 0 || idx > items.Count)
+				items.Add(item);
+			else
+				items.Insert(idx - 1, item);
+		}
+
+		void IGxCollection.Add(object item, int idx) { Add((T)item, idx); }
+
+		public T Item(int idx) { return items[idx - 1]; }
+
+		object IGxCollection.Item(int idx) { return Item(idx); }
+
+		public void Clear() { items.Clear(); }
+
+		public IEnumerator<T> GetEnumerator() { return items.GetEnumerator(); }
+
+		IEnumerator IEnumerable.GetEnumerator() { return items.GetEnumerator(); }
+	}
+}
