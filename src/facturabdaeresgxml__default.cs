@@ -113,6 +113,8 @@ public class facturabdaeresgxml__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		switch ( cursor )
 		{
+			// Columns 1 to 5 (company tax id and e-mail, then the three keys) carry no null flag.
+			// From column 6 on, each value is followed by its flag: 73 buffers in all.
 			case 0 :
 				((long[]) buf[0])[0] = rslt.getLong(1);
 				((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -194,6 +196,7 @@ public class facturabdaeresgxml__default : DataStoreHelperBase, IDataStoreHelper
 				((long[]) buf[2])[0] = rslt.getLong(3);
 				((string[]) buf[3])[0] = rslt.getString(4, 20);
 				break;
+			// The branch: code, company, address, city, department, id; no null flags.
 			case 2 :
 				((short[]) buf[0])[0] = rslt.getShort(1);
 				((long[]) buf[1])[0] = rslt.getLong(2);
