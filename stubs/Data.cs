@@ -160,18 +160,14 @@ namespace GeneXus.Data
 		private static readonly Regex option = new Regex(@"\s+OPTION\s*\((?>[^()]+|\((?<d>)|\)(?<-d>))*(?(d)(?!))\)", RegexOptions.IgnoreCase);
 		private static readonly Regex forUpdate = new Regex(@"\s+FOR\s+UPDATE(\s+NOWAIT)?", RegexOptions.IgnoreCase);
 		private static readonly Regex top = new Regex(@"^\s*SELECT\s+TOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
-		private static readonly Regex schemaPrefix = new Regex(@"<\w+>\.");
 		private static readonly Regex ownerPrefix = new Regex(@"(?<=\b(FROM|JOIN)\s+\(*)\w+\.(?=\w)", RegexOptions.IgnoreCase);
-		private static readonly Regex isnull = new Regex(@"\bISNULL\s*\(", RegexOptions.IgnoreCase);
 
 		internal static string Translate(string sql)
 		{
 			string s = lockHint.Replace(sql, "");
 			s = option.Replace(s, "");
 			s = forUpdate.Replace(s, "");
-			s = schemaPrefix.Replace(s, "");
 			s = ownerPrefix.Replace(s, "");
-			s = isnull.Replace(s, "IFNULL(");
 			Match m = top.Match(s);
 			if (m.Success)
 			{
