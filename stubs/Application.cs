@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using GeneXus.Data;
-using GeneXus.Utils;
 
 namespace GeneXus.Configuration
 {
@@ -35,8 +34,6 @@ namespace GeneXus.Application
 		void SetSubmitInitialConfig(IGxContext ctx);
 		void SetDefaultTheme(string theme);
 		short Gx_err { get; set; }
-		msglist GX_msglist { get; set; }
-		LocalUtil localUtil { get; }
 		string GetPhysicalPath();
 		string GetMessage(string id, string lang);
 	}
@@ -49,16 +46,8 @@ namespace GeneXus.Application
 	{
 		private GxConnection connection;
 		private readonly Dictionary<string, GxDataStore> dataStores = new Dictionary<string, GxDataStore>();
-		private LocalUtil _localUtil;
-
-		public GxContext()
-		{
-			GX_msglist = new msglist();
-		}
 
 		public short Gx_err { get; set; }
-		public msglist GX_msglist { get; set; }
-		public LocalUtil localUtil { get { return _localUtil ?? (_localUtil = new LocalUtil()); } }
 
 		internal GxConnection Connection
 		{
@@ -115,25 +104,5 @@ namespace GeneXus.Application
 		{
 			return id;
 		}
-	}
-
-	public class msglist
-	{
-		private readonly List<string> items = new List<string>();
-
-		public short DisplayMode { get; set; }
-
-		public int ItemCount { get { return items.Count; } }
-
-		public void addItem(string msg) { items.Add(msg); }
-
-		public void addItem(string msg, int type, string att) { items.Add(msg); }
-
-		public void addItem(string msg, string id, int type, string att) { items.Add(msg); }
-
-		public void removeAllItems() { items.Clear(); }
-
-		/// <summary>1-based, as the callers index it.</summary>
-		public object Item(int i) { return items[i - 1]; }
 	}
 }

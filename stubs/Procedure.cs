@@ -8,11 +8,6 @@ namespace GeneXus.Procedure
 		protected IGxContext context;
 		protected bool IsMain;
 
-		protected msglist GX_msglist
-		{
-			get { return context.GX_msglist; }
-		}
-
 		public virtual void initialize()
 		{
 		}

@@ -1,6 +1,5 @@
 // Stand-in for the framework runtime: date functions with the semantics the programs rely on.
 using System;
-using GeneXus.Application;
 
 namespace GeneXus.Utils
 {
@@ -13,14 +12,5 @@ namespace GeneXus.Utils
 		public static int Month(DateTime d) { return d.Month; }
 
 		public static int Day(DateTime d) { return d.Day; }
-
-		/// <summary>The database server's clock is this machine's, to the second.</summary>
-		public static DateTime ServerNow(IGxContext context, string dataStore)
-		{
-			DateTime n = DateTime.Now;
-			return n.AddTicks(-(n.Ticks % TimeSpan.TicksPerSecond));
-		}
-
-		public static DateTime Today(IGxContext context) { return DateTime.Today; }
 	}
 }

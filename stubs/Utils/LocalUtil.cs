@@ -1,7 +1,0 @@
-// Stand-in for the framework runtime: the context's locale-aware conversions (context.localUtil).
-namespace GeneXus.Utils
-{
-	public class LocalUtil
-	{
-	}
-}
