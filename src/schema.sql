@@ -162,18 +162,6 @@ CREATE TABLE [Empresa] (
   PRIMARY KEY (EmpresaId)
 );
 
-CREATE TABLE [FEFacturaFirmas] (
-  [EmpresaId] INTEGER,
-  [FirmaFEFechaAlta] DATETIME,
-  [FirmaFECabID] INTEGER,
-  [FirmaFEXMLFirmadoSinSobre] TEXT,
-  [FirmaFEQRImage] TEXT,
-  [FirmaFEQRImageType] TEXT,
-  [FirmaFEQRImageName] TEXT,
-  [FirmaFEXMLFirmadoSinSobreAdend] TEXT,
-  PRIMARY KEY (EmpresaId, FirmaFEFechaAlta, FirmaFECabID)
-);
-
 CREATE TABLE [Sobre] (
   [EmpresaId] INTEGER,
   [SobreId] INTEGER,
@@ -192,42 +180,6 @@ CREATE TABLE [Sobre] (
   [SobreIdUnico] TEXT,
   [SobreFechaInvocaWS] DATETIME,
   PRIMARY KEY (EmpresaId, SobreId)
-);
-
-CREATE TABLE [SobreRechazoDGI] (
-  [EmpresaId] INTEGER,
-  [SobreId] INTEGER,
-  [SobreMotivo] TEXT,
-  [SobreGlosa] TEXT,
-  PRIMARY KEY (EmpresaId, SobreId, SobreMotivo)
-);
-
-CREATE TABLE [SobreEE] (
-  [EmpresaId] INTEGER,
-  [SobreEEId] TEXT,
-  [SobreEEXMLGenerado] TEXT,
-  [SobreEEFecha] DATETIME,
-  [SobreEEFechaHora] DATETIME,
-  [SobreEEIdReceptor] INTEGER,
-  [SobreEEEnviado] INTEGER,
-  [SobreEEEstado] TEXT,
-  [SobreEEACKSobreRecGen] INTEGER,
-  [SobreEEACKCFERecGen] INTEGER,
-  [SobreEEACKSobre] TEXT,
-  [SobreEEACKCFE] TEXT,
-  [SobreEECorreoDestinatario] TEXT,
-  [SobreEEEnvioError] TEXT,
-  [SobreEERUTReceptor] INTEGER,
-  [SobreEERUTEmisor] INTEGER,
-  [SobreEECantCFE] INTEGER,
-  [SobreEECorreoOrigen] TEXT,
-  [SobreeEENomArch] TEXT,
-  [SobreEEIdEmisor] INTEGER,
-  [SobreEEExterno] INTEGER,
-  [SobreEEACKCFEEnviado] INTEGER,
-  [SobreEEACKSobreEnviado] INTEGER,
-  [SobreEEMailMensajeID] INTEGER,
-  PRIMARY KEY (EmpresaId, SobreEEId)
 );
 
 CREATE TABLE [CAES] (
@@ -290,46 +242,10 @@ CREATE TABLE [UnidadesIndexadas] (
   PRIMARY KEY (UIFechaCotizacion)
 );
 
-CREATE TABLE [CertificadosElectronicos] (
-  [EmpresaId] INTEGER,
-  [CertificadoThumbPrint] TEXT,
-  [CertificadoSubject] TEXT,
-  PRIMARY KEY (EmpresaId, CertificadoThumbPrint)
-);
-
 CREATE TABLE [eFacRUTEmisorMailList] (
   [eFacRUTEmisorDocNro] TEXT,
   [eFacRUTEmisorMail] TEXT,
   PRIMARY KEY (eFacRUTEmisorDocNro)
-);
-
-CREATE TABLE [MailMensaje] (
-  [EmpresaId] INTEGER,
-  [MailMensajeId] INTEGER,
-  [MailMensajeFrom] TEXT,
-  [MailMensajeTo] TEXT,
-  [MailMensajeFechaHoraEnvio] DATETIME,
-  [MailMensajeFechaHoraRecepcion] DATETIME,
-  [MailMensajeEntradaSalida] TEXT,
-  [MailMensajeProcesado] INTEGER,
-  [MailMensajeSubject] TEXT,
-  [MailMensajeBodyHTML] TEXT,
-  [MailMensajeUniqueId] TEXT,
-  [MailMensajeError] TEXT,
-  [MailMensajeErrorBool] INTEGER,
-  [MailMensajeRefInterna] TEXT,
-  PRIMARY KEY (EmpresaId, MailMensajeId)
-);
-
-CREATE TABLE [MailMensajeAdjuntos] (
-  [EmpresaId] INTEGER,
-  [MailMensajeId] TEXT,
-  [MailMensajeBodyAttachmentId] INTEGER,
-  [MailMensajeBodyAttachmentFile] TEXT,
-  [MailMensajeBodyAttachmentFileN] TEXT,
-  [MailMensajeBodyAttachmentFileT] TEXT,
-  [MailMensajeBodyAttachmentFileP] INTEGER,
-  PRIMARY KEY (EmpresaId, MailMensajeId, MailMensajeBodyAttachmentId)
 );
 
 
