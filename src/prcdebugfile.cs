@@ -11,7 +11,8 @@ namespace GeneXus.Programs
 	/// <summary>
 	/// Appends a line (time, program name, text) to the application's debug log, debug.log in the
 	/// folder that the program setting LOGS names. An empty LOGS leaves the file in the current
-	/// folder, as the print link built from LOGS does.
+	/// folder, as the print link built from LOGS does. Its siblings write the same line into logs
+	/// of their own, named by logFile.
 	/// </summary>
 	public class prcdebugfile : GXProcedure
 	{
@@ -20,6 +21,7 @@ namespace GeneXus.Programs
 		private string AV10Carpeta;
 		private string AV11Archivo;
 		private string GXt_char1;
+		protected string logFile = "debug.log";
 
 		public prcdebugfile( )
 		{
@@ -53,7 +55,7 @@ namespace GeneXus.Programs
 			GXt_char1 = AV10Carpeta;
 			new prcgetparm(context ).execute( "LOGS", out  GXt_char1) ;
 			AV10Carpeta = StringUtil.Trim( GXt_char1);
-			AV11Archivo = Path.Combine( AV10Carpeta, "debug.log");
+			AV11Archivo = Path.Combine( AV10Carpeta, logFile);
 			try
 			{
 				File.AppendAllText( AV11Archivo, DateTime.Now.ToString( "yyyy-MM-dd HH:mm:ss") + " " + StringUtil.Trim( AV8Pgm) + ": " + AV9Texto + Environment.NewLine);

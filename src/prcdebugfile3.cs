@@ -1,10 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Data.NTier;
-using GeneXus.Procedure;
-using GeneXus.Programs;
-using GeneXus.Utils;
-using System;
-using System.IO;
 
 namespace GeneXus.Programs
 {
@@ -12,82 +6,16 @@ namespace GeneXus.Programs
 	/// Same as prcdebugfile, into a log of its own: envelope send and query trace, debug3.log, in the
 	/// folder that the program setting LOGS names.
 	/// </summary>
-	public class prcdebugfile3 : GXProcedure
+	public class prcdebugfile3 : prcdebugfile
 	{
-		private string AV8Pgm;
-		private string AV9Texto;
-		private string AV10Carpeta;
-		private string AV11Archivo;
-		private string GXt_char1;
-
 		public prcdebugfile3( )
 		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
+			logFile = "debug3.log";
 		}
 
-		public prcdebugfile3( IGxContext context )
+		public prcdebugfile3( IGxContext context ) : base( context)
 		{
-			this.context = context;
-			IsMain = false;
+			logFile = "debug3.log";
 		}
-
-		public void release( )
-		{
-		}
-
-		public void execute( string aP0_Pgm ,
-							 string aP1_Texto )
-		{
-			this.AV8Pgm = aP0_Pgm;
-			this.AV9Texto = aP1_Texto;
-			initialize();
-			executePrivate();
-		}
-
-		private void executePrivate( )
-		{
-			GXt_char1 = AV10Carpeta;
-			new prcgetparm(context ).execute( "LOGS", out  GXt_char1) ;
-			AV10Carpeta = StringUtil.Trim( GXt_char1);
-			AV11Archivo = Path.Combine( AV10Carpeta, "debug3.log");
-			try
-			{
-				File.AppendAllText( AV11Archivo, DateTime.Now.ToString( "yyyy-MM-dd HH:mm:ss") + " " + StringUtil.Trim( AV8Pgm) + ": " + AV9Texto + Environment.NewLine);
-			}
-			catch ( IOException )
-			{
-			}
-			catch ( UnauthorizedAccessException )
-			{
-			}
-			cleanup();
-		}
-
-		public void cleanup( )
-		{
-			CloseOpenCursors();
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
-			exitApplication();
-		}
-
-		protected void CloseOpenCursors( )
-		{
-		}
-
-		public override void initialize( )
-		{
-			AV10Carpeta = "";
-			AV11Archivo = "";
-			GXt_char1 = "";
-			context.Gx_err = 0;
-		}
-
 	}
-
 }

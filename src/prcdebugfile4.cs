@@ -1,10 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Data.NTier;
-using GeneXus.Procedure;
-using GeneXus.Programs;
-using GeneXus.Utils;
-using System;
-using System.IO;
 
 namespace GeneXus.Programs
 {
@@ -12,82 +6,16 @@ namespace GeneXus.Programs
 	/// Same as prcdebugfile, into a log of its own: envelope send attempts, debug4.log, in the
 	/// folder that the program setting LOGS names.
 	/// </summary>
-	public class prcdebugfile4 : GXProcedure
+	public class prcdebugfile4 : prcdebugfile
 	{
-		private string AV8Pgm;
-		private string AV9Texto;
-		private string AV10Carpeta;
-		private string AV11Archivo;
-		private string GXt_char1;
-
 		public prcdebugfile4( )
 		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
+			logFile = "debug4.log";
 		}
 
-		public prcdebugfile4( IGxContext context )
+		public prcdebugfile4( IGxContext context ) : base( context)
 		{
-			this.context = context;
-			IsMain = false;
+			logFile = "debug4.log";
 		}
-
-		public void release( )
-		{
-		}
-
-		public void execute( string aP0_Pgm ,
-							 string aP1_Texto )
-		{
-			this.AV8Pgm = aP0_Pgm;
-			this.AV9Texto = aP1_Texto;
-			initialize();
-			executePrivate();
-		}
-
-		private void executePrivate( )
-		{
-			GXt_char1 = AV10Carpeta;
-			new prcgetparm(context ).execute( "LOGS", out  GXt_char1) ;
-			AV10Carpeta = StringUtil.Trim( GXt_char1);
-			AV11Archivo = Path.Combine( AV10Carpeta, "debug4.log");
-			try
-			{
-				File.AppendAllText( AV11Archivo, DateTime.Now.ToString( "yyyy-MM-dd HH:mm:ss") + " " + StringUtil.Trim( AV8Pgm) + ": " + AV9Texto + Environment.NewLine);
-			}
-			catch ( IOException )
-			{
-			}
-			catch ( UnauthorizedAccessException )
-			{
-			}
-			cleanup();
-		}
-
-		public void cleanup( )
-		{
-			CloseOpenCursors();
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
-			exitApplication();
-		}
-
-		protected void CloseOpenCursors( )
-		{
-		}
-
-		public override void initialize( )
-		{
-			AV10Carpeta = "";
-			AV11Archivo = "";
-			GXt_char1 = "";
-			context.Gx_err = 0;
-		}
-
 	}
-
 }
