@@ -317,12 +317,13 @@ namespace GeneXus.Data.NTier
 			}
 			List<string> names = new List<string>();
 			string sql = SqlDialect.Placeholders(SqlDialect.Translate(stmt), names);
+			List<string> distinct = DistinctNames(names);
 			FieldSetter setter = new FieldSetter(def);
-			setter.DistinctNames = DistinctNames(names).Count;
+			setter.DistinctNames = distinct.Count;
 			helper.setParameters(cursor, setter, helperParms);
 			using (SqliteCommand cmd = context.Connection.CreateCommand())
 			{
-				cmd.CommandText = Bind(sql, names, def, included, setter, cmd);
+				cmd.CommandText = Bind(sql, names, distinct, def, included, setter, cmd);
 				if (c is ForEachCursor)
 				{
 					c.Rows = new List<object[]>();
@@ -379,7 +380,7 @@ namespace GeneXus.Data.NTier
 		/// k-th use the k-th declaration, when it is declared more than once), or, with no
 		/// declarations, the position of its first use among the distinct names.
 		/// </summary>
-		private static string Bind(string sql, List<string> names, CursorDef def, List<int> included, FieldSetter setter, SqliteCommand cmd)
+		private static string Bind(string sql, List<string> names, List<string> distinct, CursorDef def, List<int> included, FieldSetter setter, SqliteCommand cmd)
 		{
 			List<string> declared = new List<string>();
 			if (included == null)
@@ -390,7 +391,6 @@ namespace GeneXus.Data.NTier
 			{
 				foreach (int i in included) declared.Add(def.ParmName(i));
 			}
-			List<string> distinct = DistinctNames(names);
 			Dictionary<string, int> uses = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
 			int question = 0;
 			for (int p = 0; p < names.Count; p++)

@@ -11,7 +11,6 @@ namespace GeneXus.Utils
 		/// <summary>Position 0 appends; position n (1-based) inserts before the n-th item.</summary>
 		void Add(object item, int idx);
 		object Item(int idx);
-		void Clear();
 	}
 
 	/// <summary>A collection of items of one type: data types or simple values.</summary>
@@ -34,8 +33,6 @@ namespace GeneXus.Utils
 		public T Item(int idx) { return items[idx - 1]; }
 
 		object IGxCollection.Item(int idx) { return Item(idx); }
-
-		public void Clear() { items.Clear(); }
 
 		public IEnumerator<T> GetEnumerator() { return items.GetEnumerator(); }
 
