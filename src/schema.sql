@@ -509,5 +509,106 @@ CREATE TABLE [Resumen] (
 );
 
 
--- Envelopes.
+-- Signing: the signed CFE and its QR image when they are kept apart from the invoice
+-- (FIRMARDOCUMENTOSENTABLAEXTERNA), and the certificates of each company.
+CREATE TABLE [FEFacturaFirmas] (
+  [EmpresaId] INTEGER,
+  [FirmaFEFechaAlta] DATETIME,
+  [FirmaFECabID] INTEGER,
+  [FirmaFEXMLFirmadoSinSobre] TEXT,
+  [FirmaFEQRImage] BLOB,
+  [FirmaFEQRImageType] TEXT,
+  [FirmaFEQRImageName] TEXT,
+  [FirmaFEXMLFirmadoSinSobreAdend] TEXT,
+  PRIMARY KEY (EmpresaId, FirmaFEFechaAlta, FirmaFECabID)
+);
 
+CREATE TABLE [CertificadosElectronicos] (
+  [EmpresaId] INTEGER,
+  [CertificadoThumbPrint] TEXT,
+  [CertificadoSubject] TEXT,
+  PRIMARY KEY (EmpresaId, CertificadoThumbPrint)
+);
+
+-- Envelopes: the tax authority's rejection reasons and the inter-company envelopes.
+CREATE TABLE [SobreRechazoDGI] (
+  [EmpresaId] INTEGER,
+  [SobreId] INTEGER,
+  [SobreMotivo] TEXT,
+  [SobreGlosa] TEXT,
+  PRIMARY KEY (EmpresaId, SobreId, SobreMotivo)
+);
+
+CREATE TABLE [SobreEE] (
+  [EmpresaId] INTEGER,
+  [SobreEEId] INTEGER,
+  [SobreEEXMLGenerado] TEXT,
+  [SobreEEFecha] DATETIME,
+  [SobreEEFechaHora] DATETIME,
+  [SobreEEIdReceptor] INTEGER,
+  [SobreEEEnviado] INTEGER,
+  [SobreEEEstado] TEXT,
+  [SobreEEACKSobreRecGen] INTEGER,
+  [SobreEEACKCFERecGen] INTEGER,
+  [SobreEEACKSobre] TEXT,
+  [SobreEEACKCFE] TEXT,
+  [SobreEECorreoDestinatario] TEXT,
+  [SobreEEEnvioError] TEXT,
+  [SobreEERUTReceptor] INTEGER,
+  [SobreEERUTEmisor] INTEGER,
+  [SobreEECantCFE] INTEGER,
+  [SobreEECorreoOrigen] TEXT,
+  [SobreeEENomArch] TEXT,
+  [SobreEEIdEmisor] INTEGER,
+  [SobreEEExterno] INTEGER,
+  [SobreEEACKCFEEnviado] INTEGER,
+  [SobreEEACKSobreEnviado] INTEGER,
+  [SobreEEMailMensajeID] INTEGER,
+  PRIMARY KEY (EmpresaId, SobreEEId)
+);
+
+-- Inter-company mail: the outbox and inbox messages and their attachments.
+CREATE TABLE [MailMensaje] (
+  [EmpresaId] INTEGER,
+  [MailMensajeId] INTEGER,
+  [MailMensajeFrom] TEXT,
+  [MailMensajeTo] TEXT,
+  [MailMensajeFechaHoraEnvio] DATETIME,
+  [MailMensajeFechaHoraRecepcion] DATETIME,
+  [MailMensajeEntradaSalida] TEXT,
+  [MailMensajeProcesado] INTEGER,
+  [MailMensajeSubject] TEXT,
+  [MailMensajeBodyHTML] TEXT,
+  [MailMensajeUniqueId] TEXT,
+  [MailMensajeError] TEXT,
+  [MailMensajeErrorBool] INTEGER,
+  [MailMensajeRefInterna] TEXT,
+  PRIMARY KEY (EmpresaId, MailMensajeId)
+);
+
+CREATE TABLE [MailMensajeAdjuntos] (
+  [EmpresaId] INTEGER,
+  [MailMensajeId] INTEGER,
+  [MailMensajeBodyAttachmentId] INTEGER,
+  [MailMensajeBodyAttachmentFile] BLOB,
+  [MailMensajeBodyAttachmentFileN] TEXT,
+  [MailMensajeBodyAttachmentFileT] TEXT,
+  [MailMensajeBodyAttachmentFileP] INTEGER,
+  PRIMARY KEY (EmpresaId, MailMensajeId, MailMensajeBodyAttachmentId)
+);
+
+-- What signing reads and writes besides.
+
+-- What the envelopes read and write besides.
+
+-- What sending and querying envelopes read and write besides.
+
+-- What the inter-company outbox reads and writes besides.
+
+-- What accepting received invoices reads and writes besides.
+
+-- What the exports read besides.
+
+-- What the printed CFE reads besides.
+
+-- What the list page reads besides.
