@@ -8,6 +8,12 @@ namespace GeneXus.Procedure
 		protected IGxContext context;
 		protected bool IsMain;
 
+		/// <summary>The context's current message list.</summary>
+		protected msglist GX_msglist
+		{
+			get { return context.GX_msglist; }
+		}
+
 		public virtual void initialize()
 		{
 		}
