@@ -57,6 +57,7 @@ namespace GeneXus.Http
 	{
 		private readonly StringBuilder text = new StringBuilder();
 		private readonly List<KeyValuePair<string, string>> headers = new List<KeyValuePair<string, string>>();
+		private readonly System.IO.MemoryStream bytes = new System.IO.MemoryStream();
 
 		public GxHttpResponse()
 		{
@@ -84,6 +85,12 @@ namespace GeneXus.Http
 			text.Append(s);
 		}
 
+		/// <summary>Binary content (a file the request answers), sent after the text.</summary>
+		public void BinaryWrite(byte[] data)
+		{
+			bytes.Write(data, 0, data.Length);
+		}
+
 		public void AppendHeader(string name, string value)
 		{
 			headers.Add(new KeyValuePair<string, string>(name, value));
@@ -100,6 +107,7 @@ namespace GeneXus.Http
 					response.AppendHeader(h.Key, h.Value);
 			}
 			response.Write(text.ToString());
+			if (bytes.Length > 0) response.BinaryWrite(bytes.ToArray());
 		}
 	}
 }
