@@ -13,7 +13,7 @@ namespace GeneXus.Programs {
    /// arcomprobantecfe.aspx?EmpresaId,FEFechaAlta,FECabId,NomPdf,FEHash (the list page's print
    /// link), and execute with the same five by reference (rcomprobantecfe, through the class
    /// loader). The PDF shows the issuer, CFE type, serie and number, date, receiver, detail lines,
-   /// totals and VAT lines, the CAE range and its expiry, the security code and the QR image
+   /// totals and VAT lines, the CAE range and its expiry, the security code (the first 6 characters of the hash) and the QR image
    /// stored at signing. It is the response (application/pdf) and, when NomPdf is given, also
    /// written to that file. An invoice that does not exist answers 404 and writes no file.
    /// </summary>
@@ -165,7 +165,7 @@ namespace GeneXus.Programs {
                AV8Gfx.DrawImage( qr, 40, AV9y, 100, 100);
             }
          }
-         S111( "Código de seguridad: "+AV6FEHash, 160, AV9y+14, 0, true);
+         S111( "Código de seguridad: "+StringUtil.Substring( AV6FEHash, 1, 6), 160, AV9y+14, 0, true);
          S111( "CAE Nro. "+StringUtil.Trim( StringUtil.Str( (decimal)(A107FECAENA), 11, 0)), 160, AV9y+30, 0, false);
          S111( "Rango "+StringUtil.Trim( StringUtil.Str( (decimal)(A105FECAEDnro), 7, 0))+" a "+StringUtil.Trim( StringUtil.Str( (decimal)(A106FECAEHnro), 7, 0)), 160, AV9y+44, 0, false);
          S111( "Vencimiento del CAE "+A109FECAEFVD.ToString("dd/MM/yyyy"), 160, AV9y+58, 0, false);
