@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
 	/// </summary>
 	protected void GetKey0173( )
 	{
-		/* Using cursor BC000132 */
+		/* Using cursor BC000134 */
 		pr_default.execute(32, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
 		// Status 101 from the cursor is treated as "no row"; any other status counts as found.
 		if ( (pr_default.getStatus(32) != 101) )

@@ -332,17 +332,14 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Assigns a header number only when inserting and the id is either flagged null by cursor
-		/// 129 or still zero. Updates and deletes always keep the existing id, and an insert that
+		/// Assigns a header number only when inserting and the id is still zero. Updates and deletes
+		/// always keep the existing id, and an insert that
 		/// already carries a non-zero, non-null id keeps it too.
 		/// </summary>
 		protected void AfterConfirm0173( )
 		{
-			// The null check reads cursor 129's flag rather than n3FECabId. That cursor therefore
-			// has to have been fetched earlier in the same confirm cycle for this test to mean
-			// anything. Both halves of the OR are needed: a zero id that is not flagged null still
-			// gets numbered.
-			if ( ( BC000129_n3FECabId[0] || (A3FECabId == 0) ) && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
+			// The header id is never null, so a zero id is the one that is still to be numbered.
+			if ( (A3FECabId == 0) && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
 			{
 				// The out parameter is seeded with the current id before the call, so whatever the
 				// procedure leaves in it becomes the new id.

@@ -606,6 +606,26 @@ CREATE TABLE [MailMensajeAdjuntos] (
 -- What the inter-company outbox reads and writes besides.
 
 -- What accepting received invoices reads and writes besides.
+-- The rejection reasons of an invoice, of the tax authority and between companies, that
+-- prcborrarmotivos deletes before the invoice is accepted.
+CREATE TABLE [FacturaElectronicaRechazo] (
+  [EmpresaId] INTEGER,
+  [FEFechaAlta] DATETIME,
+  [FECabId] INTEGER,
+  [FERechazoMotivo] TEXT,
+  [FERechazoGlosa] TEXT,
+  [FERechazoDescripcion] TEXT,
+  PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, FERechazoMotivo)
+);
+CREATE TABLE [FacturaElectronicaRechazoEE] (
+  [EmpresaId] INTEGER,
+  [FEFechaAlta] DATETIME,
+  [FECabId] INTEGER,
+  [FERechazoEEMotivo] TEXT,
+  [FERechazoEEGlosa] TEXT,
+  [FERechazoEEDescripcion] TEXT,
+  PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, FERechazoEEMotivo)
+);
 
 -- What the exports read besides.
 

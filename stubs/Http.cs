@@ -13,7 +13,7 @@ namespace GeneXus.Http
 	/// ProcessRequest keeps the URL's parameters (the comma-separated text after "?"), runs
 	/// webExecute and sends what the context's response collected.
 	/// </summary>
-	public class GXHttpHandler : IHttpHandler
+	public partial class GXHttpHandler : IHttpHandler
 	{
 		protected IGxContext context;
 		protected bool IsMain;
