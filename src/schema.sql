@@ -608,6 +608,23 @@ CREATE TABLE [MailMensajeAdjuntos] (
 -- What accepting received invoices reads and writes besides.
 
 -- What the exports read besides.
+-- The CFE received for a company as the tax authority lists them (no name is given in the code):
+-- the list export shows those with no recorded invoice, and the list page reads their state.
+CREATE TABLE [CFERecibidos] (
+  [EmpresaId] INTEGER,
+  [CFERecRUCEmisor] INTEGER,
+  [CFERecTipoCFE] INTEGER,
+  [CFERecSerie] TEXT,
+  [CFERecNro] INTEGER,
+  [CFERecFechaHora] DATETIME,
+  [CFERecEstado] TEXT,
+  [CFERecMoneda] TEXT,
+  [CFERecTotalNeto] NUMERIC,
+  [CFERecTotalIva] NUMERIC,
+  [CFERecMontoTotal] NUMERIC,
+  [CFERecTotalRetenido] NUMERIC,
+  PRIMARY KEY (EmpresaId, CFERecRUCEmisor, CFERecTipoCFE, CFERecSerie, CFERecNro)
+);
 
 -- What the printed CFE reads besides.
 

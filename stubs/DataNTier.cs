@@ -161,21 +161,30 @@ namespace GeneXus.Data.NTier
 		/// <summary>
 		/// A helper that writes no setParameters binds the values in order: against its parameter
 		/// definitions when it has them (a nullable one takes a null flag first), else against its
-		/// placeholders, one value for each distinct name.
+		/// placeholders, one value for each distinct name. A dynamic cursor's values follow one flag
+		/// per definition; a flagged parameter is left out of the statement and takes no position.
 		/// </summary>
 		public void setParameters(int cursor, IFieldSetter stmt, object[] parms)
 		{
 			FieldSetter setter = (FieldSetter)stmt;
-			int k = 0;
+			int flags = setter.Def.IsDynamic ? setter.Def.Parms.Length : 0;
+			int k = flags;
+			int pos = 0;
 			int count = setter.Def.Parms.Length > 0 ? setter.Def.Parms.Length : setter.DistinctNames;
 			for (int i = 0; i < count && k < parms.Length; i++)
 			{
+				bool nullable = setter.Def.Parms.Length > 0 && setter.Def.ParmNullable(i);
+				if (flags > 0 && Convert.ToInt32(parms[i]) != 0)
+				{
+					k += nullable ? 2 : 1;
+					continue;
+				}
 				bool isNull = false;
-				if (setter.Def.Parms.Length > 0 && setter.Def.ParmNullable(i))
+				if (nullable)
 				{
 					isNull = (bool)parms[k++];
 				}
-				setter.Set(i + 1, isNull ? null : parms[k]);
+				setter.Set(++pos, isNull ? null : parms[k]);
 				k++;
 			}
 		}

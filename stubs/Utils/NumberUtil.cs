@@ -28,6 +28,14 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>The integer part.</summary>
+		private static readonly Random random = new Random();
+
+		/// <summary>A number in [0, 1).</summary>
+		public static double Random()
+		{
+			lock (random) return random.NextDouble();
+		}
+
 		public static long Int(decimal v)
 		{
 			return (long)decimal.Truncate(v);

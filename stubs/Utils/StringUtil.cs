@@ -18,6 +18,13 @@ namespace GeneXus.Utils
 
 		public static string LTrim(string s) { return (s ?? "").TrimStart(' '); }
 
+		/// <summary>Pads (or cuts) to len characters with the fill text on the right.</summary>
+		public static string PadR(string s, int len, string fill)
+		{
+			s = s ?? "";
+			return s.Length >= len ? s.Substring(0, len) : s.PadRight(len, fill.Length > 0 ? fill[0] : ' ');
+		}
+
 		public static int Len(string s) { return (s ?? "").Length; }
 
 		/// <summary>
