@@ -28,6 +28,12 @@ namespace GeneXus.Application
 			addItem(msg, "", type, att);
 		}
 
+		/// <summary>A notice.</summary>
+		public void addItem(string msg)
+		{
+			addItem(msg, "", 0, "");
+		}
+
 		public void removeAllItems()
 		{
 			items.Clear();

@@ -54,33 +54,15 @@ namespace GeneXus.Utils
 
 namespace GeneXus.Application
 {
-	// UNTIL-ACCEPT / UNTIL-SIGN
-	public class msglist
-	{
-		private readonly List<string> items = new List<string>();
-
-		public void addItem(string msg)
-		{
-			items.Add(msg);
-		}
-	}
-
+	// UNTIL-SIGN
 	public partial interface IGxContext
 	{
-		msglist GX_msglist { get; set; }
 		GeneXus.Utils.LocalUtil localUtil { get; }
 	}
 
 	public partial class GxContext
 	{
-		private msglist messages = new msglist();
 		private GeneXus.Utils.LocalUtil local;
-
-		public msglist GX_msglist
-		{
-			get { return messages; }
-			set { messages = value; }
-		}
 
 		public GeneXus.Utils.LocalUtil localUtil
 		{
