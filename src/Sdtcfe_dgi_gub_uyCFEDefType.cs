@@ -13,6 +13,13 @@ namespace GeneXus.Programs
 			this.context = context;
 		}
 
+		[XmlAttribute(AttributeName = "version")]
+		public string gxTpr_Version
+		{
+			get { return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Version; }
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Version = value; SetDirty("Version"); }
+		}
+
 		[XmlElement(ElementName = "eTck", Order = 0)]
 		public Sdtcfe_dgi_gub_uyCFEDefType_eTck gxTpr_Etck
 		{
@@ -111,6 +118,7 @@ namespace GeneXus.Programs
 			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Eboleta = value; }
 		}
 
+		private string gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Version;
 		private Sdtcfe_dgi_gub_uyCFEDefType_eTck gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Etck;
 		private Sdtcfe_dgi_gub_uyCFEDefType_eFact gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Efact;
 		private Sdtcfe_dgi_gub_uyCFEDefType_eFact_Exp gxTv_Sdtcfe_dgi_gub_uyCFEDefType_Efact_exp;

@@ -13,6 +13,13 @@ namespace GeneXus.Programs
 			this.context = context;
 		}
 
+		[XmlElement(ElementName = "TmstFirma", Order = 0)]
+		public string gxTpr_Tmstfirma
+		{
+			get { return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Tmstfirma; }
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Tmstfirma = value; SetDirty("Tmstfirma"); }
+		}
+
 		[XmlElement(ElementName = "Encabezado", Order = 1)]
 		public Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado gxTpr_Encabezado
 		{
@@ -97,6 +104,22 @@ namespace GeneXus.Programs
 			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Referencia = value; }
 		}
 
+		[XmlElement(ElementName = "CAEData", Order = 7)]
+		public Sdtcfe_dgi_gub_uyCAEDataType gxTpr_Caedata
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Caedata == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Caedata = new Sdtcfe_dgi_gub_uyCAEDataType(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Caedata;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Caedata = value; }
+		}
+
+		private string gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Tmstfirma;
+		private Sdtcfe_dgi_gub_uyCAEDataType gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Caedata;
 		private Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Encabezado;
 		private Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Detalle gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Detalle;
 		private Sdtcfe_dgi_gub_uyCFEDefType_SubTotInfo gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eBoleta_Subtotinfo;

@@ -13,6 +13,13 @@ namespace GeneXus.Programs
 			this.context = context;
 		}
 
+		[XmlElement(ElementName = "TmstFirma", Order = 0)]
+		public string gxTpr_Tmstfirma
+		{
+			get { return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Tmstfirma; }
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Tmstfirma = value; SetDirty("Tmstfirma"); }
+		}
+
 		[XmlElement(ElementName = "Encabezado", Order = 1)]
 		public Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado gxTpr_Encabezado
 		{
@@ -97,6 +104,20 @@ namespace GeneXus.Programs
 			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Referencia = value; }
 		}
 
+		[XmlElement(ElementName = "CAEData", Order = 7)]
+		public Sdtcfe_dgi_gub_uyCAEDataType gxTpr_Caedata
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Caedata == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Caedata = new Sdtcfe_dgi_gub_uyCAEDataType(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Caedata;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Caedata = value; }
+		}
+
 		[XmlElement(ElementName = "Compl_Fiscal", Order = 8)]
 		public Sdtcfe_dgi_gub_uyCFEDefType_Compl_Fiscal gxTpr_Compl_fiscal
 		{
@@ -111,6 +132,8 @@ namespace GeneXus.Programs
 			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Compl_fiscal = value; }
 		}
 
+		private string gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Tmstfirma;
+		private Sdtcfe_dgi_gub_uyCAEDataType gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Caedata;
 		private Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Encabezado;
 		private Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Detalle;
 		private Sdtcfe_dgi_gub_uyCFEDefType_SubTotInfo gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eFact_Subtotinfo;

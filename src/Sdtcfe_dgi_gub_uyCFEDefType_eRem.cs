@@ -13,6 +13,13 @@ namespace GeneXus.Programs
 			this.context = context;
 		}
 
+		[XmlElement(ElementName = "TmstFirma", Order = 0)]
+		public string gxTpr_Tmstfirma
+		{
+			get { return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Tmstfirma; }
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Tmstfirma = value; SetDirty("Tmstfirma"); }
+		}
+
 		[XmlElement(ElementName = "Encabezado", Order = 1)]
 		public Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado gxTpr_Encabezado
 		{
@@ -69,6 +76,22 @@ namespace GeneXus.Programs
 			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Referencia = value; }
 		}
 
+		[XmlElement(ElementName = "CAEData", Order = 5)]
+		public Sdtcfe_dgi_gub_uyCAEDataType gxTpr_Caedata
+		{
+			get
+			{
+				if ( gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Caedata == null )
+				{
+					gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Caedata = new Sdtcfe_dgi_gub_uyCAEDataType(context);
+				}
+				return gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Caedata;
+			}
+			set { gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Caedata = value; }
+		}
+
+		private string gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Tmstfirma;
+		private Sdtcfe_dgi_gub_uyCAEDataType gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Caedata;
 		private Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Encabezado;
 		private Sdtcfe_dgi_gub_uyCFEDefType_eRem_Detalle gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Detalle;
 		private Sdtcfe_dgi_gub_uyCFEDefType_SubTotInfo gxTv_Sdtcfe_dgi_gub_uyCFEDefType_eRem_Subtotinfo;

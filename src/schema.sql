@@ -598,6 +598,8 @@ CREATE TABLE [MailMensajeAdjuntos] (
 );
 
 -- What signing reads and writes besides.
+-- The kind of a company's certificate: 1 its own (signs CFE), 2 the tax authority's.
+ALTER TABLE [CertificadosElectronicos] ADD COLUMN [CertificadoTipo] INTEGER;
 
 -- What the envelopes read and write besides.
 

@@ -18,13 +18,21 @@ namespace GeneXus.XML
 		{
 		}
 
+		/// <summary>A text that is not XML (an empty one, say) leaves nothing to read.</summary>
 		public void OpenFromString(string s)
 		{
-			XmlDocument doc = new XmlDocument();
-			doc.LoadXml(s);
 			nodes.Clear();
 			isEnd.Clear();
 			pos = -1;
+			XmlDocument doc = new XmlDocument();
+			try
+			{
+				doc.LoadXml(s);
+			}
+			catch (XmlException)
+			{
+				return;
+			}
 			Walk(doc.DocumentElement);
 		}
 

@@ -2,6 +2,8 @@
 //
 // A data type declares its members as gxTpr_* properties carrying [XmlElement(ElementName, Order)];
 // members without that attribute are not part of the XML. The rules:
+// - A member carrying [XmlAttribute(AttributeName)] instead is written, when assigned, as an
+//   unqualified attribute of the element.
 // - Elements are written in Order, each in the namespace given to ToXml (the default namespace of
 //   the root, so children are qualified without a prefix).
 // - A simple member (text, number, date) is written only when it was assigned (setters call
@@ -122,6 +124,12 @@ namespace GeneXus.Utils
 
 		private static void WriteMembers(XmlWriter writer, GxUserType value, string ns)
 		{
+			foreach (PropertyInfo p in value.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+			{
+				XmlAttributeAttribute a = (XmlAttributeAttribute)Attribute.GetCustomAttribute(p, typeof(XmlAttributeAttribute));
+				if (a != null && value.assigned.Contains(p.Name.Substring(6)))
+					writer.WriteAttributeString(a.AttributeName, FormatValue(p.GetValue(value, null)));
+			}
 			foreach (Member m in MembersOf(value.GetType()))
 			{
 				object v = m.Property.GetValue(value, null);
