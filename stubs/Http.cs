@@ -11,9 +11,10 @@ namespace GeneXus.Http
 	/// <summary>
 	/// A class that answers an HTTP request. Built with no arguments it makes its own context;
 	/// ProcessRequest keeps the URL's parameters (the comma-separated text after "?"), runs
-	/// webExecute and sends what the context's response collected.
+	/// webExecute and sends what the context's response collected. It asks for the request's
+	/// session, which the context's GetSession then gives.
 	/// </summary>
-	public class GXHttpHandler : IHttpHandler
+	public class GXHttpHandler : IHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		protected IGxContext context;
 		protected bool IsMain;
