@@ -14,7 +14,7 @@ namespace GeneXus.Http
 	/// webExecute and sends what the context's response collected. It asks for the request's
 	/// session, which the context's GetSession then gives.
 	/// </summary>
-	public class GXHttpHandler : IHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class GXHttpHandler : IHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		protected IGxContext context;
 		protected bool IsMain;
