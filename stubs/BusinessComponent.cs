@@ -28,6 +28,12 @@ namespace GeneXus.Application
 			addItem(msg, "", type, att);
 		}
 
+		/// <summary>A notice that a procedure gives (Msg).</summary>
+		public void addItem(string msg)
+		{
+			addItem(msg, "", 0, "");
+		}
+
 		public void removeAllItems()
 		{
 			items.Clear();
@@ -44,11 +50,19 @@ namespace GeneXus.Application
 	{
 		msglist GX_msglist { get; set; }
 		string GetMessage(string id, object[] args);
+		/// <summary>Where a handler asks the browser to go next ("" for nowhere).</summary>
+		string wjLoc { get; set; }
+		short wjLocDisableFrm { get; set; }
+		short nUserReturn { get; set; }
 	}
 
 	public partial class GxContext
 	{
 		private msglist messages = new msglist();
+
+		public string wjLoc { get; set; } = "";
+		public short wjLocDisableFrm { get; set; }
+		public short nUserReturn { get; set; }
 
 		public msglist GX_msglist
 		{
@@ -82,6 +96,21 @@ namespace GeneXus.Http
 		/// <summary>Nothing is written before the handler's response is sent.</summary>
 		protected void flushBuffer()
 		{
+		}
+
+		protected virtual void createObjects()
+		{
+		}
+
+		/// <summary>Links are relative to the application's root as they are given.</summary>
+		protected string formatLink(string link)
+		{
+			return link;
+		}
+
+		protected string UrlEncode(string s)
+		{
+			return System.Web.HttpUtility.UrlEncode(s);
 		}
 	}
 }
@@ -127,6 +156,11 @@ namespace GeneXus.Utils
 		{
 			return Transaction.GetMessages();
 		}
+	}
+
+	/// <summary>What is known of a stored file; a mail message has none.</summary>
+	public class GxContentInfo
+	{
 	}
 
 	/// <summary>One message of a message list.</summary>

@@ -12,6 +12,12 @@ namespace GeneXus.Procedure
 		{
 		}
 
+		/// <summary>The context's current message list.</summary>
+		protected msglist GX_msglist
+		{
+			get { return context.GX_msglist; }
+		}
+
 		/// <summary>A program run as main has nothing left to do once it ends.</summary>
 		protected void exitApplication()
 		{

@@ -32,6 +32,10 @@ namespace GeneXus.Utils
 
 		public T Item(int idx) { return items[idx - 1]; }
 
+		public void RemoveElement(int idx) { items.RemoveAt(idx - 1); }
+
+		public void ClearCollection() { items.Clear(); }
+
 		object IGxCollection.Item(int idx) { return Item(idx); }
 
 		public IEnumerator<T> GetEnumerator() { return items.GetEnumerator(); }
