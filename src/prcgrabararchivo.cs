@@ -10,6 +10,7 @@ namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Writes a text file (UTF-8), replacing what it held. A failure comes back as error text.
+	/// The callers build Windows paths: a backslash stands for this machine's separator.
 	/// </summary>
 	public class prcgrabararchivo : GXProcedure
 	{
@@ -55,7 +56,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				File.WriteAllText( AV8Archivo, AV9Texto);
+				File.WriteAllText( AV8Archivo.Replace('\\', Path.DirectorySeparatorChar), AV9Texto);
 			}
 			catch ( Exception e )
 			{

@@ -29,7 +29,7 @@ namespace GeneXus.Application
 namespace GeneXus.Utils
 {
 	/// <summary>Dates as text in the one local format here: day/month/year, hour:minute:second.</summary>
-	public class LocalUtil
+	public partial class LocalUtil
 	{
 		public DateTime YMDToD(int year, int month, int day)
 		{
