@@ -8,14 +8,14 @@ namespace GeneXus.Procedure
 		protected IGxContext context;
 		protected bool IsMain;
 
+		public virtual void initialize()
+		{
+		}
+
 		/// <summary>The context's current message list.</summary>
 		protected msglist GX_msglist
 		{
 			get { return context.GX_msglist; }
-		}
-
-		public virtual void initialize()
-		{
 		}
 
 		/// <summary>A program run as main has nothing left to do once it ends.</summary>

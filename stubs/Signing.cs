@@ -29,7 +29,7 @@ namespace GeneXus.Application
 namespace GeneXus.Utils
 {
 	/// <summary>Dates as text in the one local format here: day/month/year, hour:minute:second.</summary>
-	public class LocalUtil
+	public partial class LocalUtil
 	{
 		public DateTime YMDToD(int year, int month, int day)
 		{
@@ -62,6 +62,22 @@ namespace GeneXus.Utils
 		public static string StringReplace(string s, string from, string to)
 		{
 			return (s ?? "").Replace(from, to);
+		}
+	}
+
+	/// <summary>The programs build Windows paths: a backslash separates folders too.</summary>
+	public static class FileUtil
+	{
+		/// <summary>The extension without its dot.</summary>
+		public static string GetFileType(string path)
+		{
+			return Path.GetExtension((path ?? "").Replace('\\', '/')).TrimStart('.');
+		}
+
+		/// <summary>The name without folder and extension.</summary>
+		public static string GetFileName(string path)
+		{
+			return Path.GetFileNameWithoutExtension((path ?? "").Replace('\\', '/'));
 		}
 	}
 
