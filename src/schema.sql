@@ -608,8 +608,45 @@ ALTER TABLE [CertificadosElectronicos] ADD COLUMN [CertificadoTipo] INTEGER;
 -- What the inter-company outbox reads and writes besides.
 
 -- What accepting received invoices reads and writes besides.
+-- The rejection reasons of an invoice, of the tax authority and between companies, that
+-- prcborrarmotivos deletes before the invoice is accepted.
+CREATE TABLE [FacturaElectronicaRechazo] (
+  [EmpresaId] INTEGER,
+  [FEFechaAlta] DATETIME,
+  [FECabId] INTEGER,
+  [FERechazoMotivo] TEXT,
+  [FERechazoGlosa] TEXT,
+  [FERechazoDescripcion] TEXT,
+  PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, FERechazoMotivo)
+);
+CREATE TABLE [FacturaElectronicaRechazoEE] (
+  [EmpresaId] INTEGER,
+  [FEFechaAlta] DATETIME,
+  [FECabId] INTEGER,
+  [FERechazoEEMotivo] TEXT,
+  [FERechazoEEGlosa] TEXT,
+  [FERechazoEEDescripcion] TEXT,
+  PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, FERechazoEEMotivo)
+);
 
 -- What the exports read besides.
+-- The CFE received for a company as the tax authority lists them (no name is given in the code):
+-- the list export shows those with no recorded invoice, and the list page reads their state.
+CREATE TABLE [CFERecibidos] (
+  [EmpresaId] INTEGER,
+  [CFERecRUCEmisor] INTEGER,
+  [CFERecTipoCFE] INTEGER,
+  [CFERecSerie] TEXT,
+  [CFERecNro] INTEGER,
+  [CFERecFechaHora] DATETIME,
+  [CFERecEstado] TEXT,
+  [CFERecMoneda] TEXT,
+  [CFERecTotalNeto] NUMERIC,
+  [CFERecTotalIva] NUMERIC,
+  [CFERecMontoTotal] NUMERIC,
+  [CFERecTotalRetenido] NUMERIC,
+  PRIMARY KEY (EmpresaId, CFERecRUCEmisor, CFERecTipoCFE, CFERecSerie, CFERecNro)
+);
 
 -- What the printed CFE reads besides.
 
