@@ -12,7 +12,8 @@ namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Validates an XML text against the schema file at the given path for the given target
-	/// namespace. The first problem found (or a missing or broken schema) comes back as error text.
+	/// namespace (blank: the schema's own). The first problem found (or a missing or broken
+	/// schema) comes back as error text.
 	/// </summary>
 	public class verificarelesquema : GXProcedure
 	{
@@ -63,7 +64,8 @@ namespace GeneXus.Programs
 			{
 				XmlReaderSettings settings = new XmlReaderSettings();
 				settings.ValidationType = ValidationType.Schema;
-				settings.Schemas.Add( StringUtil.Trim( AV9NameSpace), StringUtil.Trim( AV8ArchivoEsquema));
+				// A blank namespace takes the schema's own target namespace.
+				settings.Schemas.Add( (String.IsNullOrEmpty(StringUtil.Trim( AV9NameSpace)) ? null : StringUtil.Trim( AV9NameSpace)), StringUtil.Trim( AV8ArchivoEsquema));
 				settings.ValidationEventHandler += (sender, e) => { if ( ! AV12Error ) { AV12Error = true; AV11ErrorMsg = e.Message; } };
 				using ( XmlReader reader = XmlReader.Create( new StringReader( AV10Xml), settings) )
 				{
