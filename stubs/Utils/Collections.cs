@@ -1,6 +1,8 @@
 // Stand-in for the framework runtime: the collections that data types hold. Positions are 1-based.
+using System;
 using System.Collections;
 using System.Collections.Generic;
+using GeneXus.Application;
 
 namespace GeneXus.Utils
 {
@@ -37,5 +39,20 @@ namespace GeneXus.Utils
 		public IEnumerator<T> GetEnumerator() { return items.GetEnumerator(); }
 
 		IEnumerator IEnumerable.GetEnumerator() { return items.GetEnumerator(); }
+	}
+
+	/// <summary>A collection of data types whose item type a program names (by its type name).</summary>
+	public class GxObjectCollection : GxSimpleCollection<object>
+	{
+		public GxObjectCollection(IGxContext context, string type, string nameSpace, string itemType, string assembly)
+		{
+		}
+	}
+
+	/// <summary>Marks a collection field with the type of its items.</summary>
+	[AttributeUsage(AttributeTargets.Field | AttributeTargets.Property)]
+	public class ObjectCollectionAttribute : Attribute
+	{
+		public Type ItemType { get; set; }
 	}
 }
