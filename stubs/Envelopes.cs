@@ -1,37 +1,7 @@
 // Stand-in for the framework runtime: what the envelope jobs call besides the rest (the message
 // list of a procedure, today's date, adding seconds, a line break). Written from the callers in src/.
 using System;
-using System.Collections.Generic;
 using GeneXus.Application;
-
-namespace GeneXus.Application
-{
-	public partial interface IGxContext
-	{
-		msglist GX_msglist { get; }
-	}
-
-	public partial class GxContext
-	{
-		private msglist messages = new msglist();
-
-		public msglist GX_msglist
-		{
-			get { return messages; }
-		}
-	}
-
-	/// <summary>The messages a program gives, in order.</summary>
-	public class msglist
-	{
-		private readonly List<string> items = new List<string>();
-
-		public void addItem(string msg)
-		{
-			items.Add(msg);
-		}
-	}
-}
 
 namespace GeneXus.Procedure
 {
