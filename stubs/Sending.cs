@@ -9,15 +9,4 @@ namespace GeneXus.Utils
 	public class XmlSerializerFormatAttribute : Attribute
 	{
 	}
-
-	public static partial class DateTimeUtil
-	{
-		/// <summary>The date-time plus a number of seconds.</summary>
-		public static DateTime TAdd(DateTime d, int seconds) { return d.AddSeconds(seconds); }
-	}
-
-	public static partial class StringUtil
-	{
-		public static string NewLine() { return "\r\n"; }
-	}
 }
