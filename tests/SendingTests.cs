@@ -36,6 +36,30 @@ namespace GeneXus.Programs.Tests
 		}
 
 		[Fact]
+		public void SigningAllSignsThePendingInvoicesAndEnvelopesThem()
+		{
+			TestInvoice.Store();
+			// Two more invoices like the first (headers 2 and 3); header 3 is signed beforehand.
+			TestDb.Exec("UPDATE FEFactura SET FEFinInterfase = 'S'; CREATE TEMP TABLE f AS SELECT * FROM FEFactura; CREATE TEMP TABLE d AS SELECT * FROM FacturaElectronicaDET;"
+				+ "UPDATE f SET FECabId = 2; UPDATE d SET FECabId = 2; INSERT INTO FEFactura SELECT * FROM f; INSERT INTO FacturaElectronicaDET SELECT * FROM d;"
+				+ "UPDATE f SET FECabId = 3; UPDATE d SET FECabId = 3; INSERT INTO FEFactura SELECT * FROM f; INSERT INTO FacturaElectronicaDET SELECT * FROM d;"
+				+ "INSERT INTO Parametro VALUES ('SOBRE_VERSION', '1.0'), ('SOBRE_CARATULA_VERSION', '1.0'), ('RUT_DGI', '219999830019'), ('GENERAR_SOBRE_AL_FIRMAR', '1')");
+			System.Security.Cryptography.X509Certificates.X509Certificate2 cert = TestInvoice.AddCertificate();
+			try
+			{
+				new procesarcfe().execute(TestInvoice.Empresa, TestInvoice.Alta, 3, out string estado);
+				Assert.Equal("FS", estado);
+				new prcfirmartodoscomprobantes().execute(TestInvoice.Empresa);
+				Assert.Equal("1:PS:2:1|2:PS:3:2|3:FS:1:", TestDb.Scalar("SELECT group_concat(FECabId || ':' || FECabEstadoFactura || ':' || FEIDDocNro || ':' || IFNULL(SobreId, ''), '|') FROM (SELECT * FROM FEFactura ORDER BY FECabId)"));
+				Assert.Equal(2L, TestDb.Scalar("SELECT COUNT(*) FROM Sobre"));
+			}
+			finally
+			{
+				TestInvoice.RemoveCertificate(cert);
+			}
+		}
+
+		[Fact]
 		public void ClientGetsAcceptanceOrRejectionAndTheStateGiven()
 		{
 			using (ReceptionService service = new ReceptionService())
