@@ -28,7 +28,7 @@ namespace GeneXus.Application
 			addItem(msg, "", type, att);
 		}
 
-		/// <summary>A notice that a procedure gives (Msg).</summary>
+		/// <summary>A notice.</summary>
 		public void addItem(string msg)
 		{
 			addItem(msg, "", 0, "");

@@ -3,19 +3,13 @@ using GeneXus.Application;
 
 namespace GeneXus.Procedure
 {
-	public abstract class GXProcedure
+	public abstract partial class GXProcedure
 	{
 		protected IGxContext context;
 		protected bool IsMain;
 
 		public virtual void initialize()
 		{
-		}
-
-		/// <summary>The context's current message list.</summary>
-		protected msglist GX_msglist
-		{
-			get { return context.GX_msglist; }
 		}
 
 		/// <summary>A program run as main has nothing left to do once it ends.</summary>

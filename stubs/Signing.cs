@@ -1,11 +1,10 @@
 // Stand-in for the framework runtime: what signing one invoice calls besides the rest (the
-// context's local formats, server time, file name parts, text replace and running a command line).
+// context's local formats, server time, text replace and running a command line).
 // Written from the callers in src/.
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Globalization;
-using System.IO;
 using GeneXus.Utils;
 
 namespace GeneXus.Application
@@ -62,22 +61,6 @@ namespace GeneXus.Utils
 		public static string StringReplace(string s, string from, string to)
 		{
 			return (s ?? "").Replace(from, to);
-		}
-	}
-
-	/// <summary>The programs build Windows paths: a backslash separates folders too.</summary>
-	public static class FileUtil
-	{
-		/// <summary>The extension without its dot.</summary>
-		public static string GetFileType(string path)
-		{
-			return Path.GetExtension((path ?? "").Replace('\\', '/')).TrimStart('.');
-		}
-
-		/// <summary>The name without folder and extension.</summary>
-		public static string GetFileName(string path)
-		{
-			return Path.GetFileNameWithoutExtension((path ?? "").Replace('\\', '/'));
 		}
 	}
 
