@@ -60,6 +60,7 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("No existe 'Empresa'.", msg);
 			Assert.Equal("0|0|00", Outbox());
 		}
+
 		[Fact]
 		public void OnlyRoleOneOfTheStoredContextIsAuthorized()
 		{
