@@ -305,7 +305,7 @@ namespace GeneXus.Programs {
 			{
 				sendrow_1542( ) ;
 			}
-			GRID_nCurrentRecord = (long)(GRID_nCurrentRecord+1);
+			GRID_nCurrentRecord = (int)(GRID_nCurrentRecord+1);
 		}
 
 		protected void E128O2( )
