@@ -26,14 +26,4 @@ namespace GeneXus.Programs
 		public void execute(ref long a0, ref string a1, ref string a2, ref string a3, ref string a4, ref DateTime a5, ref DateTime a6, ref DateTime a7, ref DateTime a8, ref int a9, ref string a10, ref short a11, ref string a12, ref string a13, ref short a14, ref long a15, ref string a16, ref short a17, ref bool a18, out string a19, out string a20) { a19 = ""; a20 = ""; }
 	}
 	public class SdtSobre : GxUserType { public SdtSobre(IGxContext c) { } public void Load(long a, long b) { } }
-	public class SdtContext : GxUserType { public SdtContext(IGxContext c) { } public long gxTpr_Empresaid { get; set; } public short gxTpr_Rolid { get; set; } }
-	public class SdtTransactionContext : GxUserType
-	{
-		public SdtTransactionContext(IGxContext c) { }
-		public string gxTpr_Callerobject { get; set; }
-		public bool gxTpr_Callerondelete { get; set; }
-		public string gxTpr_Callerurl { get; set; }
-		public string gxTpr_Transactionname { get; set; }
-	}
-	public class loadcontext { public loadcontext(IGxContext c) { } public SdtContext executeUdp() { return new SdtContext(null); } }
 }

@@ -612,3 +612,19 @@ CREATE TABLE [MailMensajeAdjuntos] (
 -- What the printed CFE reads besides.
 
 -- What the list page reads besides.
+-- The CFE received from other issuers, whose state the page shows beside each received invoice.
+CREATE TABLE [CFERecibido] (
+  [EmpresaId] INTEGER,
+  [CFERecRUCEmisor] INTEGER,
+  [CFERecTipoCFE] INTEGER,
+  [CFERecSerie] TEXT,
+  [CFERecNro] INTEGER,
+  [CFERecFechaHora] DATETIME,
+  [CFERecEstado] TEXT,
+  [CFERecMoneda] TEXT,
+  [CFERecTotalNeto] NUMERIC,
+  [CFERecTotalIva] NUMERIC,
+  [CFERecMontoTotal] NUMERIC,
+  [CFERecTotalRetenido] NUMERIC,
+  PRIMARY KEY (EmpresaId, CFERecRUCEmisor, CFERecTipoCFE, CFERecSerie, CFERecNro)
+);

@@ -139,6 +139,7 @@ namespace GeneXus.Data.NTier
 		void SetParameter(int id, short value);
 		void SetParameter(int id, string value);
 		void SetParameter(int id, bool value);
+		void SetParameter(int id, decimal value);
 		void SetParameter(int id, DateTime value);
 		void SetParameterDatetime(int id, DateTime value);
 		void setNull(int id, SqlDbType type);
@@ -208,6 +209,7 @@ namespace GeneXus.Data.NTier
 		public void SetParameter(int id, short value) { Set(id, value); }
 		public void SetParameter(int id, string value) { Set(id, value); }
 		public void SetParameter(int id, bool value) { Set(id, value); }
+		public void SetParameter(int id, decimal value) { Set(id, value); }
 		public void SetParameter(int id, DateTime value) { Set(id, value); }
 		public void SetParameterDatetime(int id, DateTime value) { Set(id, value); }
 		public void setNull(int id, SqlDbType type) { Set(id, null); }

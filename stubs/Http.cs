@@ -10,16 +10,14 @@ namespace GeneXus.Http
 {
 	/// <summary>
 	/// A class that answers an HTTP request. Built with no arguments it makes its own context;
-	/// ProcessRequest keeps the URL's parameters (the comma-separated text after "?"), runs
+	/// ProcessRequest gives the context the request (see GxWebRequest), runs
 	/// webExecute and sends what the context's response collected. It asks for the request's
 	/// session, which the context's GetSession then gives.
 	/// </summary>
-	public class GXHttpHandler : IHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class GXHttpHandler : IHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		protected IGxContext context;
 		protected bool IsMain;
-		private string[] parms = new string[0];
-		private int nextPar;
 
 		public bool IsReusable
 		{
@@ -28,9 +26,7 @@ namespace GeneXus.Http
 
 		public void ProcessRequest(HttpContext httpContext)
 		{
-			string query = httpContext.Request.Url.Query.TrimStart('?');
-			parms = query.Length == 0 ? new string[0] : query.Split(',');
-			nextPar = 0;
+			context.HttpRequest = new GxWebRequest(httpContext);
 			webExecute();
 			context.GX_webresponse.Send(httpContext.Response);
 		}
@@ -46,7 +42,7 @@ namespace GeneXus.Http
 		/// <summary>The next URL parameter, decoded; "" when there are no more.</summary>
 		protected string GetNextPar()
 		{
-			return nextPar < parms.Length ? HttpUtility.UrlDecode(parms[nextPar++]) : "";
+			return context.HttpRequest.NextPar();
 		}
 	}
 

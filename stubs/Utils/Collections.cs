@@ -34,6 +34,8 @@ namespace GeneXus.Utils
 
 		object IGxCollection.Item(int idx) { return Item(idx); }
 
+		public void Clear() { items.Clear(); }
+
 		public IEnumerator<T> GetEnumerator() { return items.GetEnumerator(); }
 
 		IEnumerator IEnumerable.GetEnumerator() { return items.GetEnumerator(); }
