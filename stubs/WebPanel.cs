@@ -125,7 +125,12 @@ namespace GeneXus.Http
 		protected void SendAjaxEncryptionKey() { }
 		protected void SendComponentObjects() { }
 		protected void SendServerCommands() { }
-		protected void SendState() { }
+
+		/// <summary>The page's state is final: what its events changed is committed.</summary>
+		protected void SendState()
+		{
+			context.CommitDataStores("");
+		}
 
 		/// <summary>Fills the data type from the XML that a hidden field posted back.</summary>
 		protected void ajax_req_read_hidden_sdt(string xml, GxUserType sdt)
