@@ -5,7 +5,6 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs
 {
-	public class procesarcfe { public procesarcfe(IGxContext c) { } public void execute(long a, DateTime b, long c, out string d) { d = ""; } }
 	public class prcgenerarsobre { public prcgenerarsobre(IGxContext c) { } public void execute(long a, DateTime b, long c, out long d) { d = 0; } }
 	public class prcgenerarsobreee { public prcgenerarsobreee(IGxContext c) { } public void execute(long a, DateTime b, long c, out long d) { d = 0; } }
 	public class prcgenerartodossobres { public prcgenerartodossobres(IGxContext c) { } public void execute(long a) { } }
@@ -13,8 +12,6 @@ namespace GeneXus.Programs
 	public class prcconsultarsobrespendientes { public prcconsultarsobrespendientes(IGxContext c) { } public void execute(long a, long b) { } }
 	public class prcfirmartodoscomprobantes { public prcfirmartodoscomprobantes(IGxContext c) { } public void execute(long a) { } }
 	public class prcgenerarbandejasalida { public prcgenerarbandejasalida(IGxContext c) { } public void execute(long a, long b) { } }
-	public class prcborrarmotivos { public prcborrarmotivos(IGxContext c) { } public void execute(ref long a, ref DateTime b, ref long c) { } }
-	public class procesoaceptarcomprobantesee { public procesoaceptarcomprobantesee(IGxContext c) { } public void execute(ref long a, ref DateTime b, ref long c) { } }
 	public class exportwwfacturaelectronica
 	{
 		public exportwwfacturaelectronica(IGxContext c) { }

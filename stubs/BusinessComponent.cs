@@ -13,7 +13,7 @@ namespace GeneXus.Application
 	/// The messages a program gives. A business component keeps its own list and swaps it in as
 	/// the context's list while it works, so its messages are the ones it gave last.
 	/// </summary>
-	public class msglist
+	public partial class msglist
 	{
 		private readonly List<SdtMessages_Message> items = new List<SdtMessages_Message>();
 

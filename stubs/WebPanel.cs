@@ -75,29 +75,9 @@ namespace GeneXus.Http
 		protected bool isStatic;
 		private bool ajaxCallMode;
 
-		protected msglist GX_msglist
-		{
-			get { return context.GX_msglist; }
-		}
-
-		protected virtual void createObjects()
-		{
-		}
-
 		protected string cgiGet(string name)
 		{
 			return context.HttpRequest.Get(name);
-		}
-
-		protected string UrlEncode(string s)
-		{
-			return HttpUtility.UrlEncode(s ?? "");
-		}
-
-		/// <summary>Links are relative to the page's folder, as they are written.</summary>
-		protected string formatLink(string url)
-		{
-			return url;
 		}
 
 		protected void AssignAttri(string cmpContext, bool isMasterPage, string attName, string value)
@@ -121,7 +101,6 @@ namespace GeneXus.Http
 		protected void dyncall(string methodName) { }
 		protected void disableOutput() { }
 		protected void enableOutput() { }
-		protected void flushBuffer() { }
 		protected void SendAjaxEncryptionKey() { }
 		protected void SendComponentObjects() { }
 		protected void SendServerCommands() { }
@@ -184,10 +163,6 @@ namespace GeneXus.Application
 	{
 		GxWebRequest HttpRequest { get; set; }
 		GXHttpAjaxContext httpAjaxContext { get; }
-		msglist GX_msglist { get; set; }
-		string wjLoc { get; set; }
-		short wjLocDisableFrm { get; set; }
-		short nUserReturn { get; set; }
 		short wbHandled { get; set; }
 		short wbGlbDoneStart { get; set; }
 		string GetRequestMethod();
@@ -204,7 +179,6 @@ namespace GeneXus.Application
 		string GetBuildNumber(int buildN);
 		string GetTheme();
 		string GetImagePath(string id, string kbId, string theme);
-		string GetMessage(string id, object[] args);
 		void Redirect(string url);
 		void DispatchAjaxCommands();
 		void DoAjaxRefresh();
@@ -215,7 +189,6 @@ namespace GeneXus.Application
 	{
 		private GxWebRequest request;
 		private GXHttpAjaxContext ajaxContext;
-		private msglist messages;
 
 		/// <summary>The request being answered; a GET with no parameters when there is none.</summary>
 		public GxWebRequest HttpRequest
@@ -229,15 +202,6 @@ namespace GeneXus.Application
 			get { return ajaxContext ?? (ajaxContext = new GXHttpAjaxContext(this)); }
 		}
 
-		public msglist GX_msglist
-		{
-			get { return messages ?? (messages = new msglist()); }
-			set { messages = value; }
-		}
-
-		public string wjLoc { get; set; }
-		public short wjLocDisableFrm { get; set; }
-		public short nUserReturn { get; set; }
 		public short wbHandled { get; set; }
 		public short wbGlbDoneStart { get; set; }
 
@@ -273,11 +237,6 @@ namespace GeneXus.Application
 		/// <summary>There are no theme images here: an image stands for its id.</summary>
 		public string GetImagePath(string id, string kbId, string theme) { return id; }
 
-		public string GetMessage(string id, object[] args)
-		{
-			return id + (args.Length > 0 ? ": " + string.Join(", ", args) : "");
-		}
-
 		public void Redirect(string url)
 		{
 			GX_webresponse.StatusCode = 302;
@@ -292,17 +251,11 @@ namespace GeneXus.Application
 
 namespace GeneXus.Application
 {
-	public class msglist
+	public partial class msglist
 	{
-		private readonly List<string> items = new List<string>();
-
 		public short DisplayMode { get; set; }
 		public int ItemCount { get { return items.Count; } }
-		public string getItemText(int i) { return items[i - 1]; }
-		public void addItem(string msg) { items.Add(msg); }
-		public void addItem(string msg, int type, string att) { items.Add(msg); }
-		public void addItem(string msg, string id, int type, string att) { items.Add(msg); }
-		public void removeAllItems() { items.Clear(); }
+		public string getItemText(int i) { return items[i - 1].gxTpr_Description; }
 	}
 }
 

@@ -6,39 +6,11 @@ using System.Globalization;
 using System.Text;
 using GeneXus.Utils;
 
-namespace GeneXus.Application
-{
-	public partial interface IGxContext
-	{
-		LocalUtil localUtil { get; }
-	}
-
-	public partial class GxContext
-	{
-		private LocalUtil local;
-
-		public LocalUtil localUtil
-		{
-			get { return local ?? (local = new LocalUtil()); }
-		}
-	}
-}
-
 namespace GeneXus.Utils
 {
 	/// <summary>Dates as text day/month/year (two or four digit years), numbers with given separators.</summary>
 	public partial class LocalUtil
 	{
-		public string DToC(DateTime d, int format, string sep)
-		{
-			return d == DateTime.MinValue ? "" : d.ToString("dd'" + sep + "'MM'" + sep + "'yyyy", CultureInfo.InvariantCulture);
-		}
-
-		public string TToC(DateTime d, int dateDigits, int timeDigits, int format, int hourFormat, string dsep, string tsep, string sep)
-		{
-			return d == DateTime.MinValue ? "" : DToC(d, 0, dsep) + sep + d.ToString("HH'" + tsep + "'mm'" + tsep + "'ss", CultureInfo.InvariantCulture);
-		}
-
 		/// <summary>A date in the picture 99/99/99 (two digit year); "" for the empty date.</summary>
 		public string Format(DateTime d, string picture)
 		{
@@ -165,19 +137,6 @@ namespace GeneXus.Encryption
 		{
 			try { return Encoding.UTF8.GetString(Convert.FromBase64String(s ?? "")); }
 			catch (FormatException) { return ""; }
-		}
-	}
-}
-
-namespace GeneXus.Utils
-{
-	// TEMPORARY: the same member comes with the signing job's stand-in; dropped when it lands.
-	public static partial class DateTimeUtil
-	{
-		public static DateTime ServerNow(Application.IGxContext context, string dataStore)
-		{
-			DateTime now = DateTime.Now;
-			return now.AddTicks(-(now.Ticks % TimeSpan.TicksPerSecond));
 		}
 	}
 }
