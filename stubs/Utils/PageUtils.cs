@@ -65,7 +65,6 @@ namespace GeneXus.Utils
 
 		public static string LTrimStr(decimal v, int len, int dec) { return Str(v, len, dec).TrimStart(' '); }
 		public static string PadL(string s, int len, string fill) { return (s ?? "").PadLeft(len, fill[0]); }
-		public static string PadR(string s, int len, string fill) { return (s ?? "").PadRight(len, fill[0]); }
 		public static string Left(string s, int n) { s = s ?? ""; return n <= 0 ? "" : s.Substring(0, Math.Min(n, s.Length)); }
 		public static string Right(string s, int n) { s = s ?? ""; return n <= 0 ? "" : s.Substring(s.Length - Math.Min(n, s.Length)); }
 		public static string BoolToStr(bool b) { return b ? "true" : "false"; }
