@@ -5,9 +5,6 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs
 {
-	public class prcgenerarsobre { public prcgenerarsobre(IGxContext c) { } public void execute(long a, DateTime b, long c, out long d) { d = 0; } }
-	public class prcgenerarsobreee { public prcgenerarsobreee(IGxContext c) { } public void execute(long a, DateTime b, long c, out long d) { d = 0; } }
-	public class prcgenerartodossobres { public prcgenerartodossobres(IGxContext c) { } public void execute(long a) { } }
 	public class prcenviarsobre { public prcenviarsobre(IGxContext c) { } public void execute(long a, long b) { } }
 	public class prcconsultarsobrespendientes { public prcconsultarsobrespendientes(IGxContext c) { } public void execute(long a, long b) { } }
 	public class prcfirmartodoscomprobantes { public prcfirmartodoscomprobantes(IGxContext c) { } public void execute(long a) { } }

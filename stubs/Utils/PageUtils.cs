@@ -84,8 +84,6 @@ namespace GeneXus.Utils
 
 	public static partial class DateTimeUtil
 	{
-		public static DateTime Today(Application.IGxContext context) { return DateTime.Today; }
-		public static DateTime TAdd(DateTime d, int seconds) { return d.AddSeconds(seconds); }
 
 		/// <summary>A date as a URL parameter: yyyyMMdd.</summary>
 		public static string FormatDateParm(DateTime d)
