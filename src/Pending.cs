@@ -5,9 +5,6 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs
 {
-	public class prcenviarsobre { public prcenviarsobre(IGxContext c) { } public void execute(long a, long b) { } }
-	public class prcconsultarsobrespendientes { public prcconsultarsobrespendientes(IGxContext c) { } public void execute(long a, long b) { } }
 	public class prcfirmartodoscomprobantes { public prcfirmartodoscomprobantes(IGxContext c) { } public void execute(long a) { } }
 	public class prcgenerarbandejasalida { public prcgenerarbandejasalida(IGxContext c) { } public void execute(long a, long b) { } }
-	public class SdtSobre : GxUserType { public SdtSobre(IGxContext c) { } public void Load(long a, long b) { } }
 }
