@@ -95,6 +95,23 @@ namespace GeneXus.Programs.Tests
 		}
 
 		[Fact]
+		public void SignsTheRowsInvoice()
+		{
+			TestInvoice.Store();
+			System.Security.Cryptography.X509Certificates.X509Certificate2 cert = TestInvoice.AddCertificate();
+			try
+			{
+				Page("1,false,", Post(Page("1,false,"), "E'DOGENERARCFE'.0001"));
+			}
+			finally
+			{
+				TestInvoice.RemoveCertificate(cert);
+			}
+			Assert.Equal("FS", TestDb.Scalar("SELECT FECabEstadoFactura FROM FEFactura"));
+			File.Delete(((string)TestDb.Scalar("SELECT FEQRImage FROM FEFactura")).Replace('\\', Path.DirectorySeparatorChar));
+		}
+
+		[Fact]
 		public void CancelsAContingencyRow()
 		{
 			TestDb.Fresh();
