@@ -19,4 +19,4 @@ nohup fastcgi-mono-server4 --applications=/:"$WEB" --socket=tcp:127.0.0.1:9000 \
   --logfile="$WEB/fastcgi.log" >"$WEB/fastcgi.out" 2>&1 &
 echo $! >"$WEB/fastcgi.pid"
 nginx -p "$WEB/" -c "$PWD/src/nginx.conf" -e "$WEB/nginx-error.log"
-echo "Open http://127.0.0.1:8080/adownloadsobre.aspx?<EmpresaId>,<SobreId>"
+echo "Open http://127.0.0.1:8080/wwfacturaelectronica_externa.aspx?1,false, (company 1, own CFE)"

@@ -37,7 +37,7 @@ namespace GeneXus.Http
 		}
 
 		internal GxWebRequest(HttpContext http)
-			: this(http.Request.HttpMethod, http.Request.FilePath, http.Request.Url.Query.TrimStart('?'), http.Request.Form)
+			: this(http.Request.HttpMethod, http.Request.FilePath, http.Request.Url.Query.TrimStart('?'), http.Request.Unvalidated.Form)
 		{
 			foreach (string name in http.Request.Cookies.AllKeys)
 				Cookies[name] = http.Request.Cookies[name].Value;
@@ -56,7 +56,7 @@ namespace GeneXus.Http
 		}
 
 		/// <summary>
-		/// A posted value: when a name comes more than once (a hidden field and the button that
+		/// A posted value (as posted: the page reads back XML it wrote). When a name comes more than once (a hidden field and the button that
 		/// was pressed), the last one that is not empty; then the URL's named value; else "".
 		/// </summary>
 		internal string Get(string name)
@@ -261,10 +261,11 @@ namespace GeneXus.Application
 
 namespace GeneXus.WebControls
 {
+	/// <summary>A control is visible and enabled until the page says otherwise.</summary>
 	public class GXWebControl
 	{
-		public int Visible { get; set; }
-		public int Enabled { get; set; }
+		public int Visible { get; set; } = 1;
+		public int Enabled { get; set; } = 1;
 	}
 
 	public class GXCombobox : GXWebControl
