@@ -6,5 +6,4 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
 	public class prcfirmartodoscomprobantes { public prcfirmartodoscomprobantes(IGxContext c) { } public void execute(long a) { } }
-	public class prcgenerarbandejasalida { public prcgenerarbandejasalida(IGxContext c) { } public void execute(long a, long b) { } }
 }
