@@ -3,6 +3,18 @@
 using System;
 using GeneXus.Application;
 
+namespace GeneXus.Procedure
+{
+	public abstract partial class GXProcedure
+	{
+		/// <summary>The context's message list.</summary>
+		protected msglist GX_msglist
+		{
+			get { return context.GX_msglist; }
+		}
+	}
+}
+
 namespace GeneXus.Utils
 {
 	public static partial class DateTimeUtil
