@@ -159,7 +159,7 @@ namespace GeneXus.Programs
 			GridRow.AddColumnProperties("button", new Object[] {edtavConsultarenvio_Internalname, AV14ConsultarEnvio, edtavConsultarenvio_Visible, "", "", "", "", ""});
 			GridRow.AddColumnProperties("edit", new Object[] {edtFEError_Internalname, StringUtil.RTrim( A154FEError), 0, "", "", ""});
 			GridRow.AddColumnProperties("check", new Object[] {chkavError_Internalname, StringUtil.BoolToStr( AV30error), AV30error, chkavError.Visible});
-			GridRow.AddColumnProperties("button", new Object[] {edtavEnviarcorreo_Internalname, AV28enviarCorreo, edtavEnviarcorreo_Visible, (String.IsNullOrEmpty(edtavEnviarcorreo_Tooltiptext) ? "" : "E'GENERARSOBREEE'"+sRow), edtavEnviarcorreo_Tooltiptext, "Entre empresas", "", ""});
+			GridRow.AddColumnProperties("button", new Object[] {edtavEnviarcorreo_Internalname, AV28enviarCorreo, edtavEnviarcorreo_Visible, (String.IsNullOrEmpty(edtavEnviarcorreo_Tooltiptext) ? "" : "E'GENERARSOBREEE'"+sRow), edtavEnviarcorreo_Tooltiptext, (String.IsNullOrEmpty(edtavEnviarcorreo_Tooltiptext) ? "" : "Entre empresas"), "", ""});
 			GridRow.AddColumnProperties("button", new Object[] {edtavImprimir_Internalname, AV64Imprimir, 1, "", edtavImprimir_Tooltiptext, "Imprimir", edtavImprimir_Link, edtavImprimir_Linktarget});
 			GridRow.AddColumnProperties("button", new Object[] {edtavDisplay_Internalname, AV17Display, edtavDisplay_Visible, "E'VER COMPROBANTE'"+sRow, edtavDisplay_Tooltiptext, "Ver", "", ""});
 			GridRow.AddColumnProperties("button", new Object[] {edtavEliminar_Internalname, AV25Eliminar, edtavEliminar_Visible, (A4FEIDDocTipoCFE > 200 ? "E'ELIMINARCONTIGENCIA'"+sRow : ""), edtavEliminar_Tooltiptext, (A4FEIDDocTipoCFE > 200 ? "Eliminar" : ""), "", ""});
