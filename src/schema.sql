@@ -248,7 +248,6 @@ CREATE TABLE [eFacRUTEmisorMailList] (
   PRIMARY KEY (eFacRUTEmisorDocNro)
 );
 
-
 -- The branches of a company and the invoice's child tables, one per level of the invoice.
 CREATE TABLE [Sucursal] (
   [EmpresaId] INTEGER,
@@ -398,7 +397,6 @@ CREATE TABLE [FacturaElectronicaREF] (
   PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, REFNroLinRef)
 );
 
-
 -- Other names under which the XML builders read the invoice and its child tables (views).
 -- The e-Ticket builder (facturabdaetckxml) reads the header split in six WK_ tables, one per part
 -- of the document, and the company and branch under other names.
@@ -490,7 +488,6 @@ CREATE VIEW [FECodItems] AS SELECT * FROM [FacturaElectronicaDETCodItem];
 CREATE VIEW [FESubTotInfo] AS SELECT * FROM [FacturaElectronicaSubTot];
 CREATE VIEW [FEReferencia] AS SELECT * FROM [FacturaElectronicaREF];
 
-
 -- Names under which the validation and the CAE procedures read their tables (views).
 -- prcvalidadatos reads the invoice header as FacturaElectronica.
 CREATE VIEW [FacturaElectronica] AS SELECT * FROM [FEFactura];
@@ -507,7 +504,6 @@ CREATE TABLE [Resumen] (
   [ResumenEstado] TEXT,
   PRIMARY KEY (EmpresaId, ResumenFecha)
 );
-
 
 -- Signing: the signed CFE and its QR image when they are kept apart from the invoice
 -- (FIRMARDOCUMENTOSENTABLAEXTERNA), and the certificates of each company.
@@ -597,17 +593,9 @@ CREATE TABLE [MailMensajeAdjuntos] (
   PRIMARY KEY (EmpresaId, MailMensajeId, MailMensajeBodyAttachmentId)
 );
 
--- What signing reads and writes besides.
 -- The kind of a company's certificate: 1 its own (signs CFE), 2 the tax authority's.
 ALTER TABLE [CertificadosElectronicos] ADD COLUMN [CertificadoTipo] INTEGER;
 
--- What the envelopes read and write besides.
-
--- What sending and querying envelopes read and write besides.
-
--- What the inter-company outbox reads and writes besides.
-
--- What accepting received invoices reads and writes besides.
 -- The rejection reasons of an invoice, of the tax authority and between companies, that
 -- prcborrarmotivos deletes before the invoice is accepted.
 CREATE TABLE [FacturaElectronicaRechazo] (
@@ -629,30 +617,9 @@ CREATE TABLE [FacturaElectronicaRechazoEE] (
   PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, FERechazoEEMotivo)
 );
 
--- What the exports read besides.
 -- The CFE received for a company as the tax authority lists them (no name is given in the code):
 -- the list export shows those with no recorded invoice, and the list page reads their state.
 CREATE TABLE [CFERecibidos] (
-  [EmpresaId] INTEGER,
-  [CFERecRUCEmisor] INTEGER,
-  [CFERecTipoCFE] INTEGER,
-  [CFERecSerie] TEXT,
-  [CFERecNro] INTEGER,
-  [CFERecFechaHora] DATETIME,
-  [CFERecEstado] TEXT,
-  [CFERecMoneda] TEXT,
-  [CFERecTotalNeto] NUMERIC,
-  [CFERecTotalIva] NUMERIC,
-  [CFERecMontoTotal] NUMERIC,
-  [CFERecTotalRetenido] NUMERIC,
-  PRIMARY KEY (EmpresaId, CFERecRUCEmisor, CFERecTipoCFE, CFERecSerie, CFERecNro)
-);
-
--- What the printed CFE reads besides.
-
--- What the list page reads besides.
--- The CFE received from other issuers, whose state the page shows beside each received invoice.
-CREATE TABLE [CFERecibido] (
   [EmpresaId] INTEGER,
   [CFERecRUCEmisor] INTEGER,
   [CFERecTipoCFE] INTEGER,

@@ -82,7 +82,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("H008O3", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH008O3,11, GxCacheFrequency.OFF ,false,false )
 					,new CursorDef("H008O4", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH008O3,11, GxCacheFrequency.OFF ,false,false )
 					,new CursorDef("H008O5", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH008O3,1, GxCacheFrequency.OFF ,false,true )
-					,new CursorDef("H008O6", "SELECT TOP 1 [EmpresaId], [CFERecTipoCFE], [CFERecSerie], [CFERecNro], [CFERecRUCEmisor], [CFERecMontoTotal], [CFERecEstado] FROM [CFERecibido] WITH (NOLOCK) WHERE ([EmpresaId] = @EmpresaId) AND ([CFERecTipoCFE] = @FEIDDocTipoCFE) AND ([CFERecSerie] = @FEIDDocSerie) AND ([CFERecNro] = @FEIDDocNro) AND ([CFERecRUCEmisor] = @FEEMIRUCEmisor) AND ([CFERecMontoTotal] = @FETOTMntTotal OR [CFERecMontoTotal] = @FETOTMntPagar) ORDER BY [EmpresaId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH008O6,1, GxCacheFrequency.OFF ,false,true )
+					,new CursorDef("H008O6", "SELECT TOP 1 [EmpresaId], [CFERecTipoCFE], [CFERecSerie], [CFERecNro], [CFERecRUCEmisor], [CFERecMontoTotal], [CFERecEstado] FROM [CFERecibidos] WITH (NOLOCK) WHERE ([EmpresaId] = @EmpresaId) AND ([CFERecTipoCFE] = @FEIDDocTipoCFE) AND ([CFERecSerie] = @FEIDDocSerie) AND ([CFERecNro] = @FEIDDocNro) AND ([CFERecRUCEmisor] = @FEEMIRUCEmisor) AND ([CFERecMontoTotal] = @FETOTMntTotal OR [CFERecMontoTotal] = @FETOTMntPagar) ORDER BY [EmpresaId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH008O6,1, GxCacheFrequency.OFF ,false,true )
 				};
 			}
 		}
