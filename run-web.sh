@@ -16,7 +16,7 @@ fi
 dotnet build src/GeneXus.Programs.csproj -c Release -nologo -v q
 mkdir -p "$WEB/bin" "$WEB/tmp"
 cp src/web.config "$WEB/"
-cp src/bin/Release/net48/*.dll src/bin/Release/net48/schema.sql "$WEB/bin/"
+cp src/bin/Release/net48/*.dll src/bin/Release/net48/schema.sql src/bin/Release/net48/CFE.xsd "$WEB/bin/"
 nohup fastcgi-mono-server4 --applications=/:"$WEB" --socket=tcp:127.0.0.1:9000 \
   --logfile="$WEB/fastcgi.log" >"$WEB/fastcgi.out" 2>&1 &
 echo $! >"$WEB/fastcgi.pid"

@@ -157,9 +157,11 @@ namespace GeneXus.Programs {
          S112( "Total a pagar", A55FETOTMntPagar, true);
          /* QR image stored at signing, security code and CAE. */
          AV9y = (double)(AV9y+28);
-         if ( File.Exists( StringUtil.RTrim( A314FEQRImage)) )
+         // Signing stores the path with the program's backslashes; here they are this machine's separator.
+         AV14QRPath = StringUtil.RTrim( A314FEQRImage).Replace('\\', Path.DirectorySeparatorChar);
+         if ( File.Exists( AV14QRPath) )
          {
-            using ( XImage qr = XImage.FromFile( StringUtil.RTrim( A314FEQRImage)) )
+            using ( XImage qr = XImage.FromFile( AV14QRPath) )
             {
                qr.Interpolate = false;
                AV8Gfx.DrawImage( qr, 40, AV9y, 100, 100);
@@ -381,6 +383,7 @@ namespace GeneXus.Programs {
       private string A34FETOTTpoMoneda ;
       private string A231FEHash ;
       private string A314FEQRImage ;
+      private string AV14QRPath ;
       private DateTime AV3FEFechaAlta ;
       private DateTime A7FEIDDocFchEmis ;
       private DateTime A109FECAEFVD ;

@@ -16,7 +16,7 @@ namespace GeneXus.Programs.Tests
 			TestDb.Fresh();
 			string qr = Path.Combine(Path.GetTempPath(), "qr-" + Guid.NewGuid().ToString("N") + ".bmp");
 			File.WriteAllBytes(qr, Convert.FromBase64String("Qk06AAAAAAAAADYAAAAoAAAAAQAAAAEAAAABABgAAAAAAAQAAAATCwAAEwsAAAAAAAAAAAAAAAAAAA=="));
-			TestDb.Exec("INSERT INTO FEFactura (EmpresaId, FEFechaAlta, FECabId, FEIDDocTipoCFE, FEIDDocSerie, FEIDDocNro, FEIDDocFchEmis, FEEMIRUCEmisor, FEEMIRznSoc, FETOTTpoMoneda, FETOTMntNetoIVATasaBasica, FETOTIVATasaBasica, FETOTMntIVATasaBasica, FETOTMntTotal, FETOTMntPagar, FECAENA, FECAEDnro, FECAEHnro, FECAEFVD, FEHash, FEQRImage) VALUES (1, '2024-05-01 00:00:00', 7, 101, 'A', 1234, '2024-05-01 00:00:00', 100000000007, 'Comercio SA', 'UYU', 100, 22, 22, 122, 122, 90001, 1, 5000, '2025-12-31 00:00:00', 'Ab+9/QdigestRest=', @0)", qr);
+			TestDb.Exec("INSERT INTO FEFactura (EmpresaId, FEFechaAlta, FECabId, FEIDDocTipoCFE, FEIDDocSerie, FEIDDocNro, FEIDDocFchEmis, FEEMIRUCEmisor, FEEMIRznSoc, FETOTTpoMoneda, FETOTMntNetoIVATasaBasica, FETOTIVATasaBasica, FETOTMntIVATasaBasica, FETOTMntTotal, FETOTMntPagar, FECAENA, FECAEDnro, FECAEHnro, FECAEFVD, FEHash, FEQRImage) VALUES (1, '2024-05-01 00:00:00', 7, 101, 'A', 1234, '2024-05-01 00:00:00', 100000000007, 'Comercio SA', 'UYU', 100, 22, 22, 122, 122, 90001, 1, 5000, '2025-12-31 00:00:00', 'Ab+9/QdigestRest=', @0)", qr.Replace("/qr-", "\\qr-"));
 			TestDb.Exec("INSERT INTO FacturaElectronicaDET (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DETNomItem, DETCantidad, DETPrecioUnitario, DETMontoItem) VALUES (1, '2024-05-01 00:00:00', 7, 1, 'Servicio', 1, 100, 100)");
 			long empresa = 1, cab = 7;
 			DateTime alta = new DateTime(2024, 5, 1);
@@ -30,7 +30,7 @@ namespace GeneXus.Programs.Tests
 			Assert.Contains("Serie A Nro. 1234", text);
 			Assert.Contains("122.00", text);
 			Assert.Contains("Código de seguridad: Ab+9/Q ", text.Replace(")", " "));
-			Assert.Contains(" Do", text); // the QR image stored at signing
+			Assert.Contains(" Do", text); // the QR image stored at signing, its path with a backslash as signing writes it
 			Assert.Equal("Ab+9/QdigestRest=", hash);
 		}
 
