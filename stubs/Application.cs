@@ -1,7 +1,6 @@
 // Stand-in for the framework runtime: the execution context that every procedure and handler
 // carries, its message list and the settings it reads. Written from the callers in src/.
 using System;
-using System.Collections.Generic;
 using System.Configuration;
 using GeneXus.Data;
 
@@ -45,7 +44,6 @@ namespace GeneXus.Application
 	public partial class GxContext : IGxContext
 	{
 		private GxConnection connection;
-		private readonly Dictionary<string, GxDataStore> dataStores = new Dictionary<string, GxDataStore>();
 
 		public short Gx_err { get; set; }
 
@@ -56,13 +54,7 @@ namespace GeneXus.Application
 
 		public IGxDataStore GetDataStore(string name)
 		{
-			GxDataStore ds;
-			if (!dataStores.TryGetValue(name, out ds))
-			{
-				ds = new GxDataStore(this, name);
-				dataStores[name] = ds;
-			}
-			return ds;
+			return GxDataStore.Instance;
 		}
 
 		public void CommitDataStores(string callerName)

@@ -2,7 +2,6 @@
 // data types stand on: the message list of a context, the members a component takes from its
 // handler base, the component's interface and the base of its data type. Written from the callers
 // in src/.
-using System;
 using System.Collections.Generic;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -17,10 +16,10 @@ namespace GeneXus.Application
 	{
 		private readonly List<SdtMessages_Message> items = new List<SdtMessages_Message>();
 
-		/// <summary>type 1 is an error, 0 a notice; id names the message ("RecordWasChanged").</summary>
+		/// <summary>id names the message ("RecordWasChanged"); its type (1 error, 0 notice) is not kept.</summary>
 		public void addItem(string msg, string id, int type, string att)
 		{
-			items.Add(new SdtMessages_Message { gxTpr_Id = id, gxTpr_Type = (short)type, gxTpr_Description = msg });
+			items.Add(new SdtMessages_Message { gxTpr_Id = id, gxTpr_Description = msg });
 		}
 
 		public void addItem(string msg, int type, string att)
@@ -167,7 +166,6 @@ namespace GeneXus.Utils
 	public class SdtMessages_Message : GxUserType
 	{
 		public string gxTpr_Id { get; set; }
-		public short gxTpr_Type { get; set; }
 		public string gxTpr_Description { get; set; }
 	}
 }

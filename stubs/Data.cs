@@ -6,7 +6,6 @@ using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
-using GeneXus.Application;
 using GeneXus.Configuration;
 using Mono.Data.Sqlite;
 
@@ -14,8 +13,8 @@ namespace GeneXus.Data
 {
 	public enum GXType
 	{
-		Int16, Int32, Int64, Numeric, Decimal, Boolean, Char, NChar, VarChar, NVarChar, LongVarChar,
-		Text, Date, DateTime, NDateTime, Blob, Image
+		Int16, Int32, Int64, Numeric, Boolean, Char, NChar, VarChar, NVarChar, LongVarChar,
+		Date, DateTime, NDateTime, Blob
 	}
 
 	public interface ISmartCacheProvider
@@ -28,27 +27,16 @@ namespace GeneXus.Data
 		ISmartCacheProvider SmartCacheProvider { get; }
 	}
 
-	/// <summary>Query results are never cached here, so there is nothing to invalidate.</summary>
-	internal class NoSmartCache : ISmartCacheProvider
+	/// <summary>Every data store: query results are never cached here, so there is nothing to invalidate.</summary>
+	internal class GxDataStore : IGxDataStore, ISmartCacheProvider
 	{
+		internal static readonly GxDataStore Instance = new GxDataStore();
+
+		public ISmartCacheProvider SmartCacheProvider { get { return this; } }
+
 		public void SetUpdated(string table)
 		{
 		}
-	}
-
-	internal class GxDataStore : IGxDataStore
-	{
-		private static readonly ISmartCacheProvider cache = new NoSmartCache();
-		internal readonly GxContext Context;
-		internal readonly string Name;
-
-		internal GxDataStore(GxContext context, string name)
-		{
-			Context = context;
-			Name = name;
-		}
-
-		public ISmartCacheProvider SmartCacheProvider { get { return cache; } }
 	}
 
 	/// <summary>
@@ -88,22 +76,18 @@ namespace GeneXus.Data
 					bool create = !File.Exists(path);
 					connection = new SqliteConnection("Data Source=" + path + ";Version=3;");
 					connection.Open();
-					Pragma("PRAGMA busy_timeout=30000");
+					Exec("PRAGMA busy_timeout=30000");
 					if (create)
 					{
-						Pragma("PRAGMA journal_mode=WAL");
-						using (SqliteCommand cmd = connection.CreateCommand())
-						{
-							cmd.CommandText = File.ReadAllText(SchemaPath);
-							cmd.ExecuteNonQuery();
-						}
+						Exec("PRAGMA journal_mode=WAL");
+						Exec(File.ReadAllText(SchemaPath));
 					}
 				}
 			}
 			return connection;
 		}
 
-		private void Pragma(string text)
+		private void Exec(string text)
 		{
 			using (SqliteCommand cmd = connection.CreateCommand())
 			{

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using GeneXus.Application;
-using GeneXus.Data;
 using Mono.Data.Sqlite;
 
 namespace GeneXus.Data.NTier
@@ -33,11 +32,9 @@ namespace GeneXus.Data.NTier
 		public ParDef(string name, GXType type, int length, int scale)
 		{
 			Name = name;
-			Type = type;
 		}
 
 		public string Name { get; private set; }
-		public GXType Type { get; private set; }
 		/// <summary>A nullable parameter arrives as its null flag followed by its value.</summary>
 		public bool Nullable { get; set; }
 	}

@@ -1,7 +1,6 @@
 // Stand-in for the framework runtime: namespaces that src/ imports but takes no type from. Each holds an internal marker so that the
 // namespace exists in the assembly.
 namespace GeneXus.Cache { internal static class NamespaceMarker { } }
-namespace GeneXus.Configuration { internal static class NamespaceMarker { } }
 namespace GeneXus.Core { internal static class NamespaceMarker { } }
 namespace GeneXus.Cryptography { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.ADO { internal static class NamespaceMarker { } }
@@ -26,7 +25,6 @@ namespace GeneXus.Search { internal static class NamespaceMarker { } }
 namespace GeneXus.Searchable { internal static class NamespaceMarker { } }
 namespace GeneXus.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Serialization { internal static class NamespaceMarker { } }
-namespace GeneXus.Services { internal static class NamespaceMarker { } }
 namespace GeneXus.Sessions { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static class NamespaceMarker { } }
 namespace GeneXus.Transactions { internal static class NamespaceMarker { } }
@@ -38,8 +36,3 @@ namespace GeneXus.WebServices { internal static class NamespaceMarker { } }
 namespace GeneXus.WebSockets { internal static class NamespaceMarker { } }
 namespace GeneXus.XML.Cryptography { internal static class NamespaceMarker { } }
 namespace GeneXus.Xml { internal static class NamespaceMarker { } }
-namespace GeneXus.Http.Server { internal static class NamespaceMarker { } }
-namespace GeneXus.WebControls { internal static class NamespaceMarker { } }
-namespace GeneXus.Encryption { internal static class NamespaceMarker { } }
-namespace GeneXus.XML { internal static class NamespaceMarker { } }
-namespace GeneXus.Http { internal static class NamespaceMarker { } }

@@ -8,7 +8,6 @@ using System.Collections.Specialized;
 using System.Globalization;
 using System.Text;
 using System.Web;
-using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
@@ -370,7 +369,6 @@ namespace GeneXus.WebControls
 		public int PageSize { get; set; }
 		public void AddObjectProperty(string name, string value) { }
 		public void AddRow(GXWebRow row) { rows.Add(row); }
-		public void Clear() { rows.Clear(); }
 		public string ToJavascriptSource() { return ""; }
 
 		/// <summary>The rows added, as table rows.</summary>

@@ -16,7 +16,7 @@ namespace GeneXus.Utils
 	}
 
 	/// <summary>A collection of items of one type: data types or simple values.</summary>
-	public class GxSimpleCollection<T> : IGxCollection, IEnumerable<T>
+	public class GxSimpleCollection<T> : IGxCollection
 	{
 		private readonly List<T> items = new List<T>();
 
@@ -41,8 +41,6 @@ namespace GeneXus.Utils
 		object IGxCollection.Item(int idx) { return Item(idx); }
 
 		public void Clear() { items.Clear(); }
-
-		public IEnumerator<T> GetEnumerator() { return items.GetEnumerator(); }
 
 		IEnumerator IEnumerable.GetEnumerator() { return items.GetEnumerator(); }
 	}

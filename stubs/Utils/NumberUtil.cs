@@ -27,7 +27,6 @@ namespace GeneXus.Utils
 			return Math.Round(v, dec, MidpointRounding.AwayFromZero);
 		}
 
-		/// <summary>The integer part.</summary>
 		private static readonly Random random = new Random();
 
 		/// <summary>A number in [0, 1).</summary>
@@ -36,6 +35,7 @@ namespace GeneXus.Utils
 			lock (random) return random.NextDouble();
 		}
 
+		/// <summary>The integer part.</summary>
 		public static long Int(decimal v)
 		{
 			return (long)decimal.Truncate(v);

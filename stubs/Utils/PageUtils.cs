@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
-using GeneXus.Utils;
 
 namespace GeneXus.Utils
 {
