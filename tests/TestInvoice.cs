@@ -36,7 +36,16 @@ namespace GeneXus.Programs.Tests
 		/// </summary>
 		public static X509Certificate2 AddCertificate(int tipo = 1)
 		{
-			RSA rsa = new RSACryptoServiceProvider(2048);
+			// Mono's key store loses a key part that begins with a zero byte (then the certificate has
+			// no private key), so such keys are drawn again.
+			RSA rsa;
+			RSAParameters k;
+			do
+			{
+				rsa = new RSACryptoServiceProvider(2048);
+				k = rsa.ExportParameters(true);
+			}
+			while (Array.Exists(new[] { k.D, k.P, k.Q, k.DP, k.DQ, k.InverseQ }, p => p.Length < (p == k.D ? 256 : 128) || p[0] == 0));
 			Mono.Security.X509.X509CertificateBuilder b = new Mono.Security.X509.X509CertificateBuilder(3);
 			b.SerialNumber = Guid.NewGuid().ToByteArray();
 			b.IssuerName = b.SubjectName = "CN=cfe-test";
