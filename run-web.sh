@@ -22,6 +22,6 @@ nohup fastcgi-mono-server4 --applications=/:"$WEB" --socket=tcp:127.0.0.1:9000 \
 echo $! >"$WEB/fastcgi.pid"
 nginx -p "$WEB/" -c "$PWD/src/nginx.conf" -e "$WEB/nginx-error.log"
 # The backup installation's stand-in service (the list page's Sincronizar), over web/backup.db.
-nohup csharp -r:"$WEB/bin/GeneXus.Stubs.dll" -r:"$WEB/bin/Mono.Data.Sqlite.dll" -e "new GeneXus.Services.BackupInstallationService(8091, \"$WEB/backup.db\", \"$WEB/bin/schema.sql\"); System.Threading.Thread.Sleep(-1);" >"$WEB/backup.out" 2>&1 &
+nohup csharp -r:"$WEB/bin/GeneXus.Stubs.dll" -r:"$WEB/bin/Mono.Data.Sqlite.dll" -e "new StandIns.BackupInstallationService(8091, \"$WEB/backup.db\", \"$WEB/bin/schema.sql\"); System.Threading.Thread.Sleep(-1);" >"$WEB/backup.out" 2>&1 &
 echo $! >"$WEB/backup.pid"
 echo "Open http://127.0.0.1:8080/wwfacturaelectronica_externa.aspx?1,false, (company 1, own CFE)"

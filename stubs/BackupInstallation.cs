@@ -16,7 +16,7 @@ using System.Web;
 using System.Xml;
 using Mono.Data.Sqlite;
 
-namespace GeneXus.Services
+namespace StandIns
 {
 	public sealed class BackupInstallationService : IDisposable
 	{

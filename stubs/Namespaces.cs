@@ -25,6 +25,7 @@ namespace GeneXus.Search { internal static class NamespaceMarker { } }
 namespace GeneXus.Searchable { internal static class NamespaceMarker { } }
 namespace GeneXus.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Serialization { internal static class NamespaceMarker { } }
+namespace GeneXus.Services { internal static class NamespaceMarker { } }
 namespace GeneXus.Sessions { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static class NamespaceMarker { } }
 namespace GeneXus.Transactions { internal static class NamespaceMarker { } }

@@ -157,7 +157,7 @@ namespace GeneXus.Programs.Tests
 			Invoice(1, 5, estado: "AE");
 			TestDb.Exec("UPDATE FEFactura SET FEHash = 'hash5', SobreId = 9");
 			string backup = TestDb.Path + ".backup";
-			using (new GeneXus.Services.BackupInstallationService(18091, backup, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql")))
+			using (new StandIns.BackupInstallationService(18091, backup, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql")))
 			{
 				Backup(backup, "INSERT INTO FEFactura (EmpresaId, FEFechaAlta, FECabId, FEFacturaIdUnico, FECabEstadoFactura) VALUES (1, @0, 77, 'U5', 'PF')", Today);
 				Environment.SetEnvironmentVariable("GX_WSRespaldoURL", "http://127.0.0.1:18091/");
