@@ -23,9 +23,6 @@ namespace GeneXus.Programs
 			this.context = context;
 			IsMain = false;
 		}
-		public void release( )
-		{
-		}
 		public void execute( string aP0_CI ,
 							out bool aP1_Resultado )
 		{

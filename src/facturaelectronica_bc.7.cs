@@ -639,21 +639,6 @@ namespace GeneXus.Programs {
 			}
 		}
 
-		public void cleanup( )
-		{
-			flushBuffer();
-			CloseOpenCursors();
-			if ( IsMain )
-			{
-				context.CloseConnections() ;
-			}
-		}
-
-		protected void CloseOpenCursors( )
-		{
-			pr_default.close(28);
-		}
-
 		/// <summary>
 		/// Empties the fields and binds each cursor's buffers to the data-store provider, in the
 		/// order of the cursor numbers; the numbers this component does not use hold nothing.

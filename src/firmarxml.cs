@@ -42,10 +42,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 		}
 
-		public void release( )
-		{
-		}
-
 		public void execute( long aP0_EmpresaId ,
 							 string aP1_Xml ,
 							 string aP2_Elemento ,

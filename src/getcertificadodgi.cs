@@ -31,10 +31,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 		}
 
-		public void release( )
-		{
-		}
-
 		public void execute( long aP0_EmpresaId ,
 							 DateTime aP1_Fecha ,
 							 out string aP2_CertificadoThumbPrint )

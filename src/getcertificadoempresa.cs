@@ -31,7 +31,6 @@ namespace GeneXus.Programs
 		private IDataStoreProvider pr_default;
 		private long[] P00CE2_A1EmpresaId;
 		private string[] P00CE2_A354CertificadoThumbPrint;
-		private string aP3_CertificadoThumbPrint;
 
 		public getcertificadoempresa( )
 		{
@@ -49,10 +48,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 			dsCouldAPP = context.GetDataStore("CouldAPP");
 			dsDefault = context.GetDataStore("Default");
-		}
-
-		public void release( )
-		{
 		}
 
 		public void execute( long aP0_EmpresaId ,

@@ -33,10 +33,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 		}
 
-		public void release( )
-		{
-		}
-
 		public void execute( string aP0_XMLFirmado ,
 							 out SdtXMLKeyInfo aP1_XMLKeyInfo ,
 							 out string aP2_errorMsg ,

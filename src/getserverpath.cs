@@ -31,10 +31,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 		}
 
-		public void release( )
-		{
-		}
-
 		public void execute( ref string aP0_Pgmname ,
 							 ref string aP1_Path )
 		{

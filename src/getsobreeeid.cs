@@ -18,7 +18,6 @@ namespace GeneXus.Programs
 	{
 		private long AV8EmpresaId;
 		private long AV9SobreEEId;
-		private string scmdbuf;
 		private long A236SobreEEId;
 		private IGxDataStore dsCouldAPP;
 		private IGxDataStore dsDefault;
@@ -42,10 +41,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 			dsCouldAPP = context.GetDataStore("CouldAPP");
 			dsDefault = context.GetDataStore("Default");
-		}
-
-		public void release( )
-		{
 		}
 
 		public void execute( long aP0_EmpresaId ,
@@ -89,7 +84,6 @@ namespace GeneXus.Programs
 
 		public override void initialize( )
 		{
-			scmdbuf = "";
 			P00GE2_A236SobreEEId = new long[1] ;
 			P00GE2_n236SobreEEId = new bool[] {false} ;
 			pr_default = new DataStoreProvider(context, new getsobreeeid__default(),

@@ -17,7 +17,6 @@ namespace GeneXus.Programs
 	{
 		private long AV8EmpresaId;
 		private long AV9SobreId;
-		private string scmdbuf;
 		private long A157SobreId;
 		private IGxDataStore dsCouldAPP;
 		private IGxDataStore dsDefault;
@@ -41,10 +40,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 			dsCouldAPP = context.GetDataStore("CouldAPP");
 			dsDefault = context.GetDataStore("Default");
-		}
-
-		public void release( )
-		{
 		}
 
 		public void execute( long aP0_EmpresaId ,
@@ -88,7 +83,6 @@ namespace GeneXus.Programs
 
 		public override void initialize( )
 		{
-			scmdbuf = "";
 			P00GS2_A157SobreId = new long[1] ;
 			P00GS2_n157SobreId = new bool[] {false} ;
 			pr_default = new DataStoreProvider(context, new getsobreid__default(),

@@ -22,7 +22,6 @@ namespace GeneXus.Programs
 		private string AV11FEXMLFirmadoSinSobre;
 		private string AV12FIRMARDOCUMENTOSENTABLAEXTERNA;
 		private string GXt_char1;
-		private string scmdbuf;
 		private IGxDataStore dsCouldAPP;
 		private IGxDataStore dsDefault;
 		private IDataStoreProvider pr_default;
@@ -45,10 +44,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 			dsCouldAPP = context.GetDataStore("CouldAPP");
 			dsDefault = context.GetDataStore("Default");
-		}
-
-		public void release( )
-		{
 		}
 
 		public void execute( long aP0_empresaid ,
@@ -111,7 +106,6 @@ namespace GeneXus.Programs
 		{
 			AV12FIRMARDOCUMENTOSENTABLAEXTERNA = "";
 			GXt_char1 = "";
-			scmdbuf = "";
 			P00GX2_A557FirmaFEXMLFirmadoSinSobre = new string[] {""} ;
 			P00GX3_A156FEXMLFirmadoSinSobre = new string[] {""} ;
 			pr_default = new DataStoreProvider(context, new getxmlfirmadosinsobre__default(),

@@ -28,10 +28,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 		}
 
-		public void release( )
-		{
-		}
-
 		public void execute( string aP0_GxObject ,
 							 out bool aP1_IsAuthorized )
 		{

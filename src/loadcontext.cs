@@ -29,10 +29,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 		}
 
-		public void release( )
-		{
-		}
-
 		public void execute( out SdtContext aP0_Context )
 		{
 			this.AV8Context = new SdtContext(context);

@@ -15,7 +15,6 @@ namespace GeneXus.Programs
 	{
 		private long AV8Numero;
 		private string AV9Texto;
-		private string aP1_Texto;
 
 		public numerica12string( )
 		{
@@ -29,10 +28,6 @@ namespace GeneXus.Programs
 		{
 			this.context = context;
 			IsMain = false;
-		}
-
-		public void release( )
-		{
 		}
 
 		public void execute( long aP0_Numero ,

@@ -34,10 +34,6 @@ namespace GeneXus.Programs
 			dsDefault = context.GetDataStore("Default");
 		}
 
-		public void release( )
-		{
-		}
-
 		public void execute( long aP0_EmpresaId ,
 							 short aP1_FEIDDocTipoCFE ,
 							 string aP2_FEIDDocSerie ,

@@ -39,10 +39,6 @@ namespace GeneXus.Programs
 			dsDefault = context.GetDataStore("Default");
 		}
 
-		public void release( )
-		{
-		}
-
 		public void execute( ref long aP0_EmpresaId ,
 							 ref DateTime aP1_FEFechaAlta ,
 							 ref long aP2_FECabId )

@@ -32,10 +32,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 		}
 
-		public void release( )
-		{
-		}
-
 		public void execute( string aP0_Archivo ,
 							 out string aP1_Texto ,
 							 out string aP2_ErrorMsg ,

@@ -32,10 +32,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 		}
 
-		public void release( )
-		{
-		}
-
 		public void execute( DateTime aP0_Fecha ,
 							 out string aP1_FechaString )
 		{

@@ -28,10 +28,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 		}
 
-		public void release( )
-		{
-		}
-
 		public void execute( decimal aP0_totalSinTransformar ,
 							 string aP1_FETOTTpoMoneda ,
 							 decimal aP2_FETOTTpoCambio ,
@@ -77,7 +73,6 @@ namespace GeneXus.Programs
 		private decimal AV10FETOTTpoCambio ;
 		private decimal AV11total ;
 		private string AV9FETOTTpoMoneda ;
-		private decimal aP3_total ;
 	}
 
 }

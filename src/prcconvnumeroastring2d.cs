@@ -14,7 +14,6 @@ namespace GeneXus.Programs
 	{
 		private short AV8Numero;
 		private string AV9Texto;
-		private string aP1_Texto;
 
 		public prcconvnumeroastring2d( )
 		{
@@ -28,10 +27,6 @@ namespace GeneXus.Programs
 		{
 			this.context = context;
 			IsMain = false;
-		}
-
-		public void release( )
-		{
 		}
 
 		public void execute( short aP0_Numero ,

@@ -35,10 +35,6 @@ namespace GeneXus.Programs
 			dsDefault = context.GetDataStore("Default");
 		}
 
-		public void release( )
-		{
-		}
-
 		public void execute( long aP0_empresaID ,
 							 short aP1_CAETCFE ,
 							 DateTime aP2_FechaFirma ,

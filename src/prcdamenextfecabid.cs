@@ -41,10 +41,6 @@ namespace GeneXus.Programs
 			dsDefault = context.GetDataStore("Default");
 		}
 
-		public void release( )
-		{
-		}
-
 		public void execute( long aP0_EmpresaId ,
 							 DateTime aP1_FEFechaAlta ,
 							 short aP2_FEFacturaEsExterna ,

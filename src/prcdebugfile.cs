@@ -37,10 +37,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 		}
 
-		public void release( )
-		{
-		}
-
 		public void execute( string aP0_Pgm ,
 							 string aP1_Texto )
 		{

@@ -32,10 +32,6 @@ namespace GeneXus.Programs
 			dsDefault = context.GetDataStore("Default");
 		}
 
-		public void release( )
-		{
-		}
-
 		public void execute( long aP0_EmpresaId ,
 							 DateTime aP1_FEFechaAlta ,
 							 long aP2_FECabId ,
@@ -120,7 +116,6 @@ namespace GeneXus.Programs
 		private long[] P00EC2_A1EmpresaId ;
 		private DateTime[] P00EC2_A2FEFechaAlta ;
 		private long[] P00EC2_A3FECabId ;
-		private bool aP6_existe ;
 	}
 
 }

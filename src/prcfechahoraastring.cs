@@ -19,7 +19,6 @@ namespace GeneXus.Programs
 		private string GXt_char1;
 		private string GXt_char2;
 		private string GXt_char3;
-		private string aP1_FechaHoraString;
 
 		public prcfechahoraastring( )
 		{
@@ -33,10 +32,6 @@ namespace GeneXus.Programs
 		{
 			this.context = context;
 			IsMain = false;
-		}
-
-		public void release( )
-		{
 		}
 
 		public void execute( DateTime aP0_FechaHora ,

@@ -21,7 +21,6 @@ namespace GeneXus.Programs
 		private long AV10EmpresaId;
 		private string AV8ParametroId;
 		private string AV9ParametroValor;
-		private string scmdbuf;
 		private long A1EmpresaId;
 		private string A10ParametroId;
 		private string A11ParametroValor;
@@ -31,7 +30,6 @@ namespace GeneXus.Programs
 		private long[] P00PE2_A1EmpresaId;
 		private string[] P00PE2_A10ParametroId;
 		private string[] P00PE2_A11ParametroValor;
-		private string aP2_ParametroValor;
 
 		public prcgetempresaparm( )
 		{
@@ -49,10 +47,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 			dsCouldAPP = context.GetDataStore("CouldAPP");
 			dsDefault = context.GetDataStore("Default");
-		}
-
-		public void release( )
-		{
 		}
 
 		public void execute( long aP0_EmpresaId ,
@@ -107,7 +101,6 @@ namespace GeneXus.Programs
 
 		public override void initialize( )
 		{
-			scmdbuf = "";
 			P00PE2_A1EmpresaId = new long[1] ;
 			P00PE2_A10ParametroId = new string[] {""} ;
 			P00PE2_A11ParametroValor = new string[] {""} ;

@@ -20,7 +20,6 @@ namespace GeneXus.Programs
 		private short AV11GXLvl1;
 		private string AV8ParametroId;
 		private string AV9ParametroValor;
-		private string scmdbuf;
 		private string A10ParametroId;
 		private string A11ParametroValor;
 		private IGxDataStore dsCouldAPP;
@@ -28,7 +27,6 @@ namespace GeneXus.Programs
 		private IDataStoreProvider pr_default;
 		private string[] P00PG2_A10ParametroId;
 		private string[] P00PG2_A11ParametroValor;
-		private string aP1_ParametroValor;
 
 		public prcgetparm( )
 		{
@@ -46,10 +44,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 			dsCouldAPP = context.GetDataStore("CouldAPP");
 			dsDefault = context.GetDataStore("Default");
-		}
-
-		public void release( )
-		{
 		}
 
 		public void execute( string aP0_ParametroId ,
@@ -101,7 +95,6 @@ namespace GeneXus.Programs
 
 		public override void initialize( )
 		{
-			scmdbuf = "";
 			P00PG2_A10ParametroId = new string[] {""} ;
 			P00PG2_A11ParametroValor = new string[] {""} ;
 			A10ParametroId = "";

@@ -24,7 +24,6 @@ namespace GeneXus.Programs
 		private IDataStoreProvider pr_default;
 		private long[] P00RU2_A1EmpresaId;
 		private long[] P00RU2_A158EmpresaRUC;
-		private long aP1_RUC;
 
 		public prcgetruc( )
 		{
@@ -42,10 +41,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 			dsCouldAPP = context.GetDataStore("CouldAPP");
 			dsDefault = context.GetDataStore("Default");
-		}
-
-		public void release( )
-		{
 		}
 
 		public void execute( long aP0_EmpresaId ,

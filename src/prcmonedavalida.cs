@@ -28,10 +28,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 		}
 
-		public void release( )
-		{
-		}
-
 		public void execute( string aP0_FETOTTpoMoneda ,
 							 out bool aP1_error )
 		{
@@ -85,7 +81,6 @@ namespace GeneXus.Programs
 		private bool AV9error ;
 		private string AV8FETOTTpoMoneda ;
 		private string AV11letra ;
-		private bool aP1_error ;
 	}
 
 }

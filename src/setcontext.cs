@@ -25,10 +25,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 		}
 
-		public void release( )
-		{
-		}
-
 		public void execute( SdtContext aP0_Context )
 		{
 			this.AV8Context = aP0_Context;

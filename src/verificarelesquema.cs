@@ -37,10 +37,6 @@ namespace GeneXus.Programs
 			IsMain = false;
 		}
 
-		public void release( )
-		{
-		}
-
 		public void execute( string aP0_ArchivoEsquema ,
 							 string aP1_NameSpace ,
 							 string aP2_Xml ,
