@@ -8,11 +8,6 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class aprcdebug_x : prcdebugfile
 	{
-		public aprcdebug_x( )
-		{
-			logFile = "debug_x.log";
-		}
-
 		public aprcdebug_x( IGxContext context ) : base( context)
 		{
 			logFile = "debug_x.log";

@@ -8,11 +8,6 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class aprcdebugfilecaes : prcdebugfile
 	{
-		public aprcdebugfilecaes( )
-		{
-			logFile = "debugcaes.log";
-		}
-
 		public aprcdebugfilecaes( IGxContext context ) : base( context)
 		{
 			logFile = "debugcaes.log";

@@ -12,16 +12,6 @@ namespace GeneXus.Programs {
 	/// </summary>
 	public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
 	{
-		public facturaelectronica_bc( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores(context);
-			dsCouldAPP = context.GetDataStore("CouldAPP");
-			dsDefault = context.GetDataStore("Default");
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public facturaelectronica_bc( IGxContext context )
 		{
 			this.context = context;

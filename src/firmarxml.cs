@@ -28,14 +28,6 @@ namespace GeneXus.Programs
 		private string AV14ErrorMsg;
 		private bool AV15Error;
 
-		public firmarxml( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public firmarxml( IGxContext context )
 		{
 			this.context = context;

@@ -17,14 +17,6 @@ namespace GeneXus.Programs
 		private DateTime AV9Fecha;
 		private string AV10CertificadoThumbPrint;
 
-		public getcertificadodgi( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public getcertificadodgi( IGxContext context )
 		{
 			this.context = context;

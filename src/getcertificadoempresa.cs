@@ -32,16 +32,6 @@ namespace GeneXus.Programs
 		private long[] P00CE2_A1EmpresaId;
 		private string[] P00CE2_A354CertificadoThumbPrint;
 
-		public getcertificadoempresa( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			dsCouldAPP = context.GetDataStore("CouldAPP");
-			dsDefault = context.GetDataStore("Default");
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public getcertificadoempresa( IGxContext context )
 		{
 			this.context = context;

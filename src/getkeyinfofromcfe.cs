@@ -19,14 +19,6 @@ namespace GeneXus.Programs
 		private string AV10errorMsg;
 		private bool AV11error;
 
-		public getkeyinfofromcfe( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public getkeyinfofromcfe( IGxContext context )
 		{
 			this.context = context;

@@ -17,14 +17,6 @@ namespace GeneXus.Programs
 		private string AV8Pgmname;
 		private string AV9Path;
 
-		public getserverpath( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public getserverpath( IGxContext context )
 		{
 			this.context = context;

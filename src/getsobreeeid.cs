@@ -25,16 +25,6 @@ namespace GeneXus.Programs
 		private long[] P00GE2_A236SobreEEId;
 		private bool[] P00GE2_n236SobreEEId;
 
-		public getsobreeeid( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			dsCouldAPP = context.GetDataStore("CouldAPP");
-			dsDefault = context.GetDataStore("Default");
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public getsobreeeid( IGxContext context )
 		{
 			this.context = context;

@@ -24,16 +24,6 @@ namespace GeneXus.Programs
 		private long[] P00GS2_A157SobreId;
 		private bool[] P00GS2_n157SobreId;
 
-		public getsobreid( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			dsCouldAPP = context.GetDataStore("CouldAPP");
-			dsDefault = context.GetDataStore("Default");
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public getsobreid( IGxContext context )
 		{
 			this.context = context;

@@ -28,16 +28,6 @@ namespace GeneXus.Programs
 		private string[] P00GX2_A557FirmaFEXMLFirmadoSinSobre;
 		private string[] P00GX3_A156FEXMLFirmadoSinSobre;
 
-		public getxmlfirmadosinsobre( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			dsCouldAPP = context.GetDataStore("CouldAPP");
-			dsDefault = context.GetDataStore("Default");
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public getxmlfirmadosinsobre( IGxContext context )
 		{
 			this.context = context;

@@ -15,13 +15,6 @@ namespace GeneXus.Programs
 		private bool AV9IsAuthorized;
 		private SdtContext AV10Context;
 
-		public isauthorized( )
-		{
-			context = new GxContext( );
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public isauthorized( IGxContext context )
 		{
 			this.context = context;

@@ -16,13 +16,6 @@ namespace GeneXus.Programs
 		private IGxSession AV9WebSession;
 		private string AV10ContextXml;
 
-		public loadcontext( )
-		{
-			context = new GxContext( );
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public loadcontext( IGxContext context )
 		{
 			this.context = context;

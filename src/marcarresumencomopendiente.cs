@@ -15,16 +15,6 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class marcarresumencomopendiente : GXProcedure
 	{
-		public marcarresumencomopendiente( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			dsCouldAPP = context.GetDataStore("CouldAPP");
-			dsDefault = context.GetDataStore("Default");
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public marcarresumencomopendiente( IGxContext context )
 		{
 			this.context = context;

@@ -16,14 +16,6 @@ namespace GeneXus.Programs
 		private long AV8Numero;
 		private string AV9Texto;
 
-		public numerica12string( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public numerica12string( IGxContext context )
 		{
 			this.context = context;

@@ -16,16 +16,6 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class prcanularcae : GXProcedure
 	{
-		public prcanularcae( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			dsCouldAPP = context.GetDataStore("CouldAPP");
-			dsDefault = context.GetDataStore("Default");
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public prcanularcae( IGxContext context )
 		{
 			this.context = context;

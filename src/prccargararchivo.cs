@@ -18,14 +18,6 @@ namespace GeneXus.Programs
 		private string AV10ErrorMsg;
 		private bool AV11Error;
 
-		public prccargararchivo( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public prccargararchivo( IGxContext context )
 		{
 			this.context = context;

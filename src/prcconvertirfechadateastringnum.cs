@@ -18,14 +18,6 @@ namespace GeneXus.Programs
 		private string GXt_char1;
 		private string GXt_char2;
 
-		public prcconvertirfechadateastringnum( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public prcconvertirfechadateastringnum( IGxContext context )
 		{
 			this.context = context;

@@ -14,14 +14,6 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class prcconvertirtotal : GXProcedure
 	{
-		public prcconvertirtotal( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public prcconvertirtotal( IGxContext context )
 		{
 			this.context = context;

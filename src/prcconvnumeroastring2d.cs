@@ -15,14 +15,6 @@ namespace GeneXus.Programs
 		private short AV8Numero;
 		private string AV9Texto;
 
-		public prcconvnumeroastring2d( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public prcconvnumeroastring2d( IGxContext context )
 		{
 			this.context = context;

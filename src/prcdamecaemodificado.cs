@@ -17,16 +17,6 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class prcdamecaemodificado : GXProcedure
 	{
-		public prcdamecaemodificado( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			dsCouldAPP = context.GetDataStore("CouldAPP");
-			dsDefault = context.GetDataStore("Default");
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public prcdamecaemodificado( IGxContext context )
 		{
 			this.context = context;

@@ -23,16 +23,6 @@ namespace GeneXus.Programs
 		private IGxDataStore dsDefault;
 		private IDataStoreProvider pr_default;
 
-		public prcdamenextfecabid( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			dsCouldAPP = context.GetDataStore("CouldAPP");
-			dsDefault = context.GetDataStore("Default");
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public prcdamenextfecabid( IGxContext context )
 		{
 			this.context = context;

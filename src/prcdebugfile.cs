@@ -23,14 +23,6 @@ namespace GeneXus.Programs
 		private string GXt_char1;
 		protected string logFile = "debug.log";
 
-		public prcdebugfile( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public prcdebugfile( IGxContext context )
 		{
 			this.context = context;

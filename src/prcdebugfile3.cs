@@ -8,11 +8,6 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class prcdebugfile3 : prcdebugfile
 	{
-		public prcdebugfile3( )
-		{
-			logFile = "debug3.log";
-		}
-
 		public prcdebugfile3( IGxContext context ) : base( context)
 		{
 			logFile = "debug3.log";

@@ -8,11 +8,6 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class prcdebugfile4 : prcdebugfile
 	{
-		public prcdebugfile4( )
-		{
-			logFile = "debug4.log";
-		}
-
 		public prcdebugfile4( IGxContext context ) : base( context)
 		{
 			logFile = "debug4.log";

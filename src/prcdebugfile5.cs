@@ -8,11 +8,6 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class prcdebugfile5 : prcdebugfile
 	{
-		public prcdebugfile5( )
-		{
-			logFile = "debug5.log";
-		}
-
 		public prcdebugfile5( IGxContext context ) : base( context)
 		{
 			logFile = "debug5.log";

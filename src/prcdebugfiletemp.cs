@@ -8,11 +8,6 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class prcdebugfiletemp : prcdebugfile
 	{
-		public prcdebugfiletemp( )
-		{
-			logFile = "debugtemp.log";
-		}
-
 		public prcdebugfiletemp( IGxContext context ) : base( context)
 		{
 			logFile = "debugtemp.log";

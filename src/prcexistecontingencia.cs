@@ -14,16 +14,6 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class prcexistecontingencia : GXProcedure
 	{
-		public prcexistecontingencia( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			dsCouldAPP = context.GetDataStore("CouldAPP");
-			dsDefault = context.GetDataStore("Default");
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public prcexistecontingencia( IGxContext context )
 		{
 			this.context = context;

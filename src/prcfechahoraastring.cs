@@ -20,14 +20,6 @@ namespace GeneXus.Programs
 		private string GXt_char2;
 		private string GXt_char3;
 
-		public prcfechahoraastring( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public prcfechahoraastring( IGxContext context )
 		{
 			this.context = context;

@@ -25,16 +25,6 @@ namespace GeneXus.Programs
 		private string[] P00DE2_A15FEEMIRznSoc;
 		private string[] P00DE2_A17FEEMICorreoEmisor;
 
-		public prcgetdatosemisor( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			dsCouldAPP = context.GetDataStore("CouldAPP");
-			dsDefault = context.GetDataStore("Default");
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public prcgetdatosemisor( IGxContext context )
 		{
 			this.context = context;

@@ -31,16 +31,6 @@ namespace GeneXus.Programs
 		private string[] P00PE2_A10ParametroId;
 		private string[] P00PE2_A11ParametroValor;
 
-		public prcgetempresaparm( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			dsCouldAPP = context.GetDataStore("CouldAPP");
-			dsDefault = context.GetDataStore("Default");
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public prcgetempresaparm( IGxContext context )
 		{
 			this.context = context;

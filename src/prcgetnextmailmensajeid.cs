@@ -22,16 +22,6 @@ namespace GeneXus.Programs
 		private IDataStoreProvider pr_default;
 		private long[] P00MM2_A40000GXC1;
 
-		public prcgetnextmailmensajeid( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			dsCouldAPP = context.GetDataStore("CouldAPP");
-			dsDefault = context.GetDataStore("Default");
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public prcgetnextmailmensajeid( IGxContext context )
 		{
 			this.context = context;

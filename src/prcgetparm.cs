@@ -28,16 +28,6 @@ namespace GeneXus.Programs
 		private string[] P00PG2_A10ParametroId;
 		private string[] P00PG2_A11ParametroValor;
 
-		public prcgetparm( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			dsCouldAPP = context.GetDataStore("CouldAPP");
-			dsDefault = context.GetDataStore("Default");
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public prcgetparm( IGxContext context )
 		{
 			this.context = context;

@@ -25,16 +25,6 @@ namespace GeneXus.Programs
 		private long[] P00RU2_A1EmpresaId;
 		private long[] P00RU2_A158EmpresaRUC;
 
-		public prcgetruc( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			dsCouldAPP = context.GetDataStore("CouldAPP");
-			dsDefault = context.GetDataStore("Default");
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public prcgetruc( IGxContext context )
 		{
 			this.context = context;

@@ -19,14 +19,6 @@ namespace GeneXus.Programs
 		private string AV10ErrorMsg;
 		private bool AV11Error;
 
-		public prcgrabararchivo( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public prcgrabararchivo( IGxContext context )
 		{
 			this.context = context;

@@ -14,14 +14,6 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class prcmonedavalida : GXProcedure
 	{
-		public prcmonedavalida( )
-		{
-			context = new GxContext( );
-			DataStoreUtil.LoadDataStores( context);
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public prcmonedavalida( IGxContext context )
 		{
 			this.context = context;

@@ -12,13 +12,6 @@ namespace GeneXus.Programs
 		private SdtContext AV8Context;
 		private IGxSession AV9WebSession;
 
-		public setcontext( )
-		{
-			context = new GxContext( );
-			IsMain = true;
-			context.SetDefaultTheme("Classic");
-		}
-
 		public setcontext( IGxContext context )
 		{
 			this.context = context;
