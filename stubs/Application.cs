@@ -1,8 +1,10 @@
 // Stand-in for the framework runtime: the execution context that every procedure and handler
-// carries, its message list and the settings it reads. Written from the callers in src/.
+// carries, its message list, its local formats and the settings it reads. Written from the
+// callers in src/.
 using System;
 using System.Configuration;
 using GeneXus.Data;
+using GeneXus.Utils;
 
 namespace GeneXus.Configuration
 {
@@ -35,6 +37,8 @@ namespace GeneXus.Application
 		short Gx_err { get; set; }
 		string GetPhysicalPath();
 		string GetMessage(string id, string lang);
+
+		LocalUtil localUtil { get; }
 	}
 
 	/// <summary>
@@ -95,6 +99,13 @@ namespace GeneXus.Application
 		public string GetMessage(string id, string lang)
 		{
 			return id;
+		}
+
+		private LocalUtil local;
+
+		public LocalUtil localUtil
+		{
+			get { return local ?? (local = new LocalUtil()); }
 		}
 	}
 }

@@ -3,7 +3,7 @@ using GeneXus.Application;
 
 namespace GeneXus.Procedure
 {
-	public abstract partial class GXProcedure
+	public abstract class GXProcedure
 	{
 		protected IGxContext context;
 		protected bool IsMain;
@@ -15,6 +15,12 @@ namespace GeneXus.Procedure
 		/// <summary>A program run as main has nothing left to do once it ends.</summary>
 		protected void exitApplication()
 		{
+		}
+
+		/// <summary>The context's message list.</summary>
+		protected msglist GX_msglist
+		{
+			get { return context.GX_msglist; }
 		}
 	}
 }

@@ -1,4 +1,5 @@
-// Stand-in for the framework runtime: the XML reader that the programs walk node by node.
+// Stand-in for the framework runtime: the XML reader that the programs walk node by node, and the
+// XML writer.
 using System.Collections.Generic;
 using System.Xml;
 
@@ -92,5 +93,16 @@ namespace GeneXus.XML
 			pos++;
 			return raw;
 		}
+	}
+
+	/// <summary>The XML writer; the outbox only reads the text of its last error.</summary>
+	public class GXXMLWriter
+	{
+		public GXXMLWriter(string baseDir)
+		{
+			ErrDescription = "";
+		}
+
+		public string ErrDescription { get; private set; }
 	}
 }

@@ -4,7 +4,7 @@ using System.Globalization;
 
 namespace GeneXus.Utils
 {
-	public static partial class StringUtil
+	public static class StringUtil
 	{
 		/// <summary>Compares as the generated code expects: trailing blanks do not count.</summary>
 		public static int StrCmp(string a, string b)
@@ -45,6 +45,37 @@ namespace GeneXus.Utils
 			if (start < 1 || start > s.Length) return "";
 			int max = s.Length - start + 1;
 			return s.Substring(start - 1, len < 0 || len > max ? max : len);
+		}
+
+		public static string StringReplace(string s, string from, string to)
+		{
+			return (s ?? "").Replace(from, to);
+		}
+
+		public static string NewLine()
+		{
+			return "\r\n";
+		}
+
+		/// <summary>The number with dec decimals and these separators, right-aligned in len characters.</summary>
+		public static string NToC(decimal v, int len, int dec, string decSep, string thouSep)
+		{
+			NumberFormatInfo f = new NumberFormatInfo { NumberDecimalSeparator = decSep.Length > 0 ? decSep : ".", NumberGroupSeparator = thouSep };
+			string s = Math.Round(v, dec, MidpointRounding.AwayFromZero).ToString((thouSep.Length > 0 ? "N" : "F") + dec, f);
+			return s.PadLeft(len);
+		}
+
+		public static string LTrimStr(decimal v, int len, int dec) { return Str(v, len, dec).TrimStart(' '); }
+		public static string PadL(string s, int len, string fill) { return (s ?? "").PadLeft(len, fill[0]); }
+		public static string Left(string s, int n) { s = s ?? ""; return n <= 0 ? "" : s.Substring(0, Math.Min(n, s.Length)); }
+		public static string Right(string s, int n) { s = s ?? ""; return n <= 0 ? "" : s.Substring(s.Length - Math.Min(n, s.Length)); }
+		public static string BoolToStr(bool b) { return b ? "true" : "false"; }
+
+		/// <summary>True for "true" or "1" (as a check box or hidden field posts it).</summary>
+		public static bool StrToBool(string s)
+		{
+			s = Trim(s);
+			return string.Equals(s, "true", StringComparison.OrdinalIgnoreCase) || s == "1";
 		}
 	}
 }
