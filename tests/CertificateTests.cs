@@ -1,5 +1,4 @@
 using System;
-using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using Xunit;
 namespace GeneXus.Programs.Tests
@@ -11,19 +10,7 @@ namespace GeneXus.Programs.Tests
 		public void CertificateIsFoundByThumbprintAndReset()
 		{
 			TestDb.Fresh();
-			// A self-signed certificate made now (Mono has no CertificateRequest; Mono.Security builds it).
-			RSA rsa = RSA.Create();
-			Mono.Security.X509.X509CertificateBuilder b = new Mono.Security.X509.X509CertificateBuilder(3);
-			b.SerialNumber = Guid.NewGuid().ToByteArray();
-			b.IssuerName = b.SubjectName = "CN=cfe-test";
-			b.NotBefore = DateTime.Now.AddDays(-1);
-			b.NotAfter = DateTime.Now.AddDays(1);
-			b.SubjectPublicKey = rsa;
-			b.Hash = "SHA256";
-			X509Certificate2 cert = new X509Certificate2(b.Sign(rsa));
-			X509Store store = new X509Store(StoreName.My, StoreLocation.LocalMachine);
-			store.Open(OpenFlags.ReadWrite);
-			store.Add(cert);
+			X509Certificate2 cert = TestInvoice.AddCertificate();
 			try
 			{
 				object found = new resetcertificado().executeUdp(cert.Thumbprint);
@@ -32,8 +19,7 @@ namespace GeneXus.Programs.Tests
 			}
 			finally
 			{
-				store.Remove(cert);
-				store.Close();
+				TestInvoice.RemoveCertificate(cert);
 			}
 		}
 	}

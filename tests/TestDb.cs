@@ -24,19 +24,16 @@ namespace GeneXus.Programs.Tests
 
 		public static void Exec(string sql, params object[] args)
 		{
-			using (SqliteConnection con = new SqliteConnection("Data Source=" + Path + ";Version=3;"))
-			{
-				con.Open();
-				using (SqliteCommand cmd = con.CreateCommand())
-				{
-					cmd.CommandText = sql;
-					for (int i = 0; i < args.Length; i++) cmd.Parameters.Add(new SqliteParameter("@" + i, args[i]));
-					cmd.ExecuteNonQuery();
-				}
-			}
+			Run(sql, args, cmd => cmd.ExecuteNonQuery());
 		}
 
 		public static object Scalar(string sql, params object[] args)
+		{
+			return Run(sql, args, cmd => cmd.ExecuteScalar());
+		}
+
+		/// <summary>Runs the SQL on the test's database with its arguments as @0, @1, ...</summary>
+		private static object Run(string sql, object[] args, Func<SqliteCommand, object> run)
 		{
 			using (SqliteConnection con = new SqliteConnection("Data Source=" + Path + ";Version=3;"))
 			{
@@ -45,7 +42,7 @@ namespace GeneXus.Programs.Tests
 				{
 					cmd.CommandText = sql;
 					for (int i = 0; i < args.Length; i++) cmd.Parameters.Add(new SqliteParameter("@" + i, args[i]));
-					return cmd.ExecuteScalar();
+					return run(cmd);
 				}
 			}
 		}
