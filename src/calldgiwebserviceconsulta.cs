@@ -16,7 +16,6 @@ public class calldgiwebserviceconsulta : GXProcedure
 	public calldgiwebserviceconsulta( IGxContext context )
 	{
 		this.context = context;
-		IsMain = false;
 	}
 
 	public void execute( long aP0_EmpresaID ,

@@ -13,7 +13,6 @@ namespace GeneXus.Programs
 		public convcharadominiochar( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 		}
 
 		public void execute( string aP0_Char ,

@@ -14,7 +14,6 @@ namespace GeneXus.Programs
 		public convertirdmahmsanumero( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 		}
 
 		public void execute( out long aP0_Numero )

@@ -15,7 +15,6 @@ namespace GeneXus.Programs {
 		public facturaelectronica_bc( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 			dsCouldAPP = context.GetDataStore("CouldAPP");
 			dsDefault = context.GetDataStore("Default");
 		}

@@ -31,7 +31,6 @@ namespace GeneXus.Programs
 		public firmarxml( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 		}
 
 		public void execute( long aP0_EmpresaId ,
@@ -122,10 +121,6 @@ namespace GeneXus.Programs
 		public void cleanup( )
 		{
 			CloseOpenCursors();
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
 			exitApplication();
 		}
 

@@ -20,7 +20,6 @@ namespace GeneXus.Programs
 		public getcertificadodgi( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 		}
 
 		public void execute( long aP0_EmpresaId ,
@@ -44,10 +43,6 @@ namespace GeneXus.Programs
 		public void cleanup( )
 		{
 			CloseOpenCursors();
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
 			exitApplication();
 		}
 

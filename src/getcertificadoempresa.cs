@@ -35,7 +35,6 @@ namespace GeneXus.Programs
 		public getcertificadoempresa( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 			dsCouldAPP = context.GetDataStore("CouldAPP");
 			dsDefault = context.GetDataStore("Default");
 		}
@@ -101,10 +100,6 @@ namespace GeneXus.Programs
 		public void cleanup( )
 		{
 			CloseOpenCursors();
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
 			exitApplication();
 		}
 

@@ -16,7 +16,6 @@ namespace GeneXus.Programs
 		public getextradatafactura( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 		}
 
 		public void execute( long aP0_EmpresaId ,

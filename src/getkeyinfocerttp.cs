@@ -22,7 +22,6 @@ namespace GeneXus.Programs
 		public getkeyinfocerttp( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 		}
 
 		public void execute( string aP0_CertificadoThumbPrint ,
@@ -67,10 +66,6 @@ namespace GeneXus.Programs
 		public void cleanup( )
 		{
 			CloseOpenCursors();
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
 			exitApplication();
 		}
 

@@ -22,7 +22,6 @@ namespace GeneXus.Programs
 		public getkeyinfofromcfe( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 		}
 
 		public void execute( string aP0_XMLFirmado ,
@@ -66,10 +65,6 @@ namespace GeneXus.Programs
 		public void cleanup( )
 		{
 			CloseOpenCursors();
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
 			exitApplication();
 		}
 

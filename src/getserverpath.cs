@@ -20,7 +20,6 @@ namespace GeneXus.Programs
 		public getserverpath( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 		}
 
 		public void execute( ref string aP0_Pgmname ,
@@ -47,10 +46,6 @@ namespace GeneXus.Programs
 		public void cleanup( )
 		{
 			CloseOpenCursors();
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
 			exitApplication();
 		}
 

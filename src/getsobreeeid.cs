@@ -28,7 +28,6 @@ namespace GeneXus.Programs
 		public getsobreeeid( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 			dsCouldAPP = context.GetDataStore("CouldAPP");
 			dsDefault = context.GetDataStore("Default");
 		}
@@ -61,10 +60,6 @@ namespace GeneXus.Programs
 		public void cleanup( )
 		{
 			CloseOpenCursors();
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
 			exitApplication();
 		}
 

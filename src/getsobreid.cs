@@ -27,7 +27,6 @@ namespace GeneXus.Programs
 		public getsobreid( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 			dsCouldAPP = context.GetDataStore("CouldAPP");
 			dsDefault = context.GetDataStore("Default");
 		}
@@ -60,10 +59,6 @@ namespace GeneXus.Programs
 		public void cleanup( )
 		{
 			CloseOpenCursors();
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
 			exitApplication();
 		}
 

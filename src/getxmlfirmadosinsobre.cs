@@ -31,7 +31,6 @@ namespace GeneXus.Programs
 		public getxmlfirmadosinsobre( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 			dsCouldAPP = context.GetDataStore("CouldAPP");
 			dsDefault = context.GetDataStore("Default");
 		}
@@ -81,10 +80,6 @@ namespace GeneXus.Programs
 		public void cleanup( )
 		{
 			CloseOpenCursors();
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
 			exitApplication();
 		}
 

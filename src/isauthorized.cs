@@ -18,7 +18,6 @@ namespace GeneXus.Programs
 		public isauthorized( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 		}
 
 		public void execute( string aP0_GxObject ,
@@ -40,10 +39,6 @@ namespace GeneXus.Programs
 
 		public void cleanup( )
 		{
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
 			exitApplication();
 		}
 

@@ -19,7 +19,6 @@ namespace GeneXus.Programs
 		public loadcontext( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 		}
 
 		public void execute( out SdtContext aP0_Context )
@@ -49,10 +48,6 @@ namespace GeneXus.Programs
 
 		public void cleanup( )
 		{
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
 			exitApplication();
 		}
 

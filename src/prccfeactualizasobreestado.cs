@@ -16,7 +16,6 @@ namespace GeneXus.Programs
 		public prccfeactualizasobreestado( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 			dsDefault = context.GetDataStore("Default");
 		}
 

@@ -19,7 +19,6 @@ namespace GeneXus.Programs
 		public prcconsultarsobrependiente( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 			dsDefault = context.GetDataStore("Default");
 		}
 

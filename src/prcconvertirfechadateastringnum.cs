@@ -21,7 +21,6 @@ namespace GeneXus.Programs
 		public prcconvertirfechadateastringnum( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 		}
 
 		public void execute( DateTime aP0_Fecha ,
@@ -47,10 +46,6 @@ namespace GeneXus.Programs
 		public void cleanup( )
 		{
 			CloseOpenCursors();
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
 			exitApplication();
 		}
 

@@ -17,7 +17,6 @@ namespace GeneXus.Programs
 		public prcconvertirtotal( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 		}
 
 		public void execute( decimal aP0_totalSinTransformar ,
@@ -49,10 +48,6 @@ namespace GeneXus.Programs
 
 		public void cleanup( )
 		{
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
 			exitApplication();
 		}
 

@@ -18,7 +18,6 @@ namespace GeneXus.Programs
 		public prcconvnumeroastring2d( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 		}
 
 		public void execute( short aP0_Numero ,
@@ -44,10 +43,6 @@ namespace GeneXus.Programs
 		public void cleanup( )
 		{
 			CloseOpenCursors();
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
 			exitApplication();
 		}
 

@@ -26,7 +26,6 @@ namespace GeneXus.Programs
 		public prcdebugfile( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 		}
 
 		public void execute( string aP0_Pgm ,
@@ -61,10 +60,6 @@ namespace GeneXus.Programs
 		public void cleanup( )
 		{
 			CloseOpenCursors();
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
 			exitApplication();
 		}
 

@@ -23,7 +23,6 @@ namespace GeneXus.Programs
 		public prcfechahoraastring( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 		}
 
 		public void execute( DateTime aP0_FechaHora ,
@@ -53,10 +52,6 @@ namespace GeneXus.Programs
 		public void cleanup( )
 		{
 			CloseOpenCursors();
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
 			exitApplication();
 		}
 

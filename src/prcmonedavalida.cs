@@ -17,7 +17,6 @@ namespace GeneXus.Programs
 		public prcmonedavalida( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 		}
 
 		public void execute( string aP0_FETOTTpoMoneda ,
@@ -56,10 +55,6 @@ namespace GeneXus.Programs
 
 		public void cleanup( )
 		{
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
 			exitApplication();
 		}
 

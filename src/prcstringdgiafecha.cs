@@ -15,7 +15,6 @@ namespace GeneXus.Programs
 		public prcstringdgiafecha( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 		}
 
 		public void execute( string aP0_FechaHoraString ,

@@ -18,7 +18,6 @@ namespace GeneXus.Programs
 		public recalcularsuperatope( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 			dsDefault = context.GetDataStore("Default");
 		}
 

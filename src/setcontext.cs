@@ -15,7 +15,6 @@ namespace GeneXus.Programs
 		public setcontext( IGxContext context )
 		{
 			this.context = context;
-			IsMain = false;
 		}
 
 		public void execute( SdtContext aP0_Context )
@@ -34,10 +33,6 @@ namespace GeneXus.Programs
 
 		public void cleanup( )
 		{
-			if ( IsMain )
-			{
-				context.CloseConnections();
-			}
 			exitApplication();
 		}
 
