@@ -1,4 +1,4 @@
-// Stand-in for the framework runtime: general helpers the programs call.
+// Stand-in for the framework runtime: general helpers the programs call, and an attribute they carry.
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -42,5 +42,11 @@ namespace GeneXus.Utils
 		{
 			return (s ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"");
 		}
+	}
+
+	/// <summary>Marks a procedure whose web-service form uses XML serialization; no effect here.</summary>
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method)]
+	public class XmlSerializerFormatAttribute : Attribute
+	{
 	}
 }
