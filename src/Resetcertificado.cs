@@ -118,7 +118,10 @@ namespace GeneXus.Programs {
             }
             // Reset is applied to the instance taken from the store after the store is closed. The
             // caller receives that same instance in its reset state.
-            cer.Reset();
+            if (cer != null)
+            {
+               cer.Reset();
+            }
             AV8anyobject = cer;
             cleanup();
         }

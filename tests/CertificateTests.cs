@@ -16,6 +16,7 @@ namespace GeneXus.Programs.Tests
 				object found = new resetcertificado().executeUdp(cert.Thumbprint);
 				Assert.IsType<X509Certificate2>(found);
 				Assert.Equal(IntPtr.Zero, ((X509Certificate2)found).Handle);
+				Assert.Null(new resetcertificado().executeUdp(new string('0', 40)));
 			}
 			finally
 			{
