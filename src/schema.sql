@@ -470,9 +470,9 @@ CREATE VIEW [MEDSPAGO] AS SELECT * FROM [FacturaElectronicaMP];
 CREATE VIEW [REFERENCIA] AS SELECT * FROM [FacturaElectronicaREF];
 
 -- The export delivery note builder (facturabdaerem_expxml). EMPRESA and SUCURSAL are the tables
--- Empresa and Sucursal (names are not case-sensitive). P002R2 reads EmpresaRUC from the header and
--- P002R3 orders the phones by FEEMITelNro, so the views carry those columns.
-CREATE VIEW [FECABREM] AS SELECT F.*, (SELECT E.[EmpresaRUC] FROM [Empresa] E WHERE E.[EmpresaId] = F.[EmpresaId]) AS [EmpresaRUC] FROM [FEFactura] F;
+-- Empresa and Sucursal (names are not case-sensitive). P002R3 orders the phones by FEEMITelNro,
+-- so that view carries the column.
+CREATE VIEW [FECABREM] AS SELECT * FROM [FEFactura];
 CREATE VIEW [FEEMITELEM] AS SELECT *, [FEEMITelefono] AS [FEEMITelNro] FROM [FacturaElectronicaEMITel];
 CREATE VIEW [FEDETREM] AS SELECT * FROM [FacturaElectronicaDET];
 CREATE VIEW [FEDETCODITEMREM] AS SELECT * FROM [FacturaElectronicaDETCodItem];
@@ -480,8 +480,8 @@ CREATE VIEW [FESUBTOTINFOREM] AS SELECT * FROM [FacturaElectronicaSubTot];
 CREATE VIEW [FEREFERENCIAREM] AS SELECT * FROM [FacturaElectronicaREF];
 
 -- The delivery note builder (facturabdaeremxml), whose names carry a schema prefix that the data
--- layer drops. Empresa and Sucursal are the tables. P00112 reads EmpresaRUC from the header.
-CREATE VIEW [FEEncabezado] AS SELECT F.*, (SELECT E.[EmpresaRUC] FROM [Empresa] E WHERE E.[EmpresaId] = F.[EmpresaId]) AS [EmpresaRUC] FROM [FEFactura] F;
+-- layer drops. Empresa and Sucursal are the tables.
+CREATE VIEW [FEEncabezado] AS SELECT * FROM [FEFactura];
 CREATE VIEW [FEEmisorCAT] AS SELECT * FROM [FacturaElectronicaEMITel];
 CREATE VIEW [FEDetalle] AS SELECT * FROM [FacturaElectronicaDET];
 CREATE VIEW [FECodItems] AS SELECT * FROM [FacturaElectronicaDETCodItem];
