@@ -73,18 +73,18 @@ namespace GeneXus.Programs {
             n613FEREPTpoCambio = BC000141_n613FEREPTpoCambio[0] ;
             A315FEQRImageName = BC000141_A315FEQRImageName[0] ;
             n315FEQRImageName = BC000141_n315FEQRImageName[0] ;
-            // The QR image's Filetype takes the value of FEQRImageName, and its Filename takes the
-            // value of FEQRImageType, which is the reverse of what the names suggest. Both are
+            // The QR image's Filename takes the value of FEQRImageName, and its Filetype takes the
+            // value of FEQRImageType. Both are
             // derived from the row and have no null flag of their own.
-            A314FEQRImage_Filetype = A315FEQRImageName;
+            A314FEQRImage_Filename = A315FEQRImageName;
             A422FEPDFType = BC000141_A422FEPDFType[0] ;
             n422FEPDFType = BC000141_n422FEPDFType[0] ;
             // The PDF's Filetype is copied from FEPDFType and its Filename from FEPDFName. These
-            // two are not swapped, unlike the QR pair.
+            // two are paired the same way as the QR pair.
             A420FEPDF_Filetype = A422FEPDFType;
             A316FEQRImageType = BC000141_A316FEQRImageType[0] ;
             n316FEQRImageType = BC000141_n316FEQRImageType[0] ;
-            A314FEQRImage_Filename = A316FEQRImageType;
+            A314FEQRImage_Filetype = A316FEQRImageType;
             A421FEPDFName = BC000141_A421FEPDFName[0] ;
             n421FEPDFName = BC000141_n421FEPDFName[0] ;
             A420FEPDF_Filename = A421FEPDFName;
