@@ -84,9 +84,9 @@ namespace GeneXus.Programs {
 				n613FEREPTpoCambio = BC000141_n613FEREPTpoCambio[0] ;
 				A315FEQRImageName = BC000141_A315FEQRImageName[0] ;
 				n315FEQRImageName = BC000141_n315FEQRImageName[0] ;
-				// The file-type attribute takes its value from a stored column. No null flag is
+				// The file-name attribute takes its value from a stored column. No null flag is
 				// copied for it, so it carries the column's value even when that column was null.
-				A314FEQRImage_Filetype = A315FEQRImageName;
+				A314FEQRImage_Filename = A315FEQRImageName;
 				A422FEPDFType = BC000141_A422FEPDFType[0] ;
 				n422FEPDFType = BC000141_n422FEPDFType[0] ;
 				// This attribute is derived from the column just read, so this line has to stay
@@ -96,7 +96,7 @@ namespace GeneXus.Programs {
 				n316FEQRImageType = BC000141_n316FEQRImageType[0] ;
 				// This is derived from the column read on the line before and must stay after that
 				// read.
-				A314FEQRImage_Filename = A316FEQRImageType;
+				A314FEQRImage_Filetype = A316FEQRImageType;
 				A421FEPDFName = BC000141_A421FEPDFName[0] ;
 				n421FEPDFName = BC000141_n421FEPDFName[0] ;
 				// This is derived from the column read on the line before and must stay after that
