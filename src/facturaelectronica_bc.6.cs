@@ -287,7 +287,7 @@ namespace GeneXus.Programs {
 			// because RTrim runs before the emptiness test. For example, "   " falls back to the
 			// value derived from A314FEQRImage, while "qr.png" is kept as given. Moving this above
 			// the A314FEQRImage assignment would make it derive from the previous record's image.
-			A315FEQRImageName = (string.IsNullOrEmpty(StringUtil.RTrim( obj73.gxTpr_Feqrimagename))) ? FileUtil.GetFileType( A314FEQRImage) : obj73.gxTpr_Feqrimagename ;
+			A315FEQRImageName = (string.IsNullOrEmpty(StringUtil.RTrim( obj73.gxTpr_Feqrimagename))) ? FileUtil.GetFileName( A314FEQRImage) : obj73.gxTpr_Feqrimagename ;
 			// This flag is also overwritten later from the object's _N property, so a name filled
 			// in by the fallback can still end up flagged as null.
 			n315FEQRImageName = false ;
@@ -297,7 +297,7 @@ namespace GeneXus.Programs {
 			n422FEPDFType = false ;
 			// A blank or whitespace-only QR type is likewise filled from the already-loaded
 			// A314FEQRImage. Any non-blank value from the object is kept unchanged.
-			A316FEQRImageType = (string.IsNullOrEmpty(StringUtil.RTrim( obj73.gxTpr_Feqrimagetype))) ? FileUtil.GetFileName( A314FEQRImage) : obj73.gxTpr_Feqrimagetype ;
+			A316FEQRImageType = (string.IsNullOrEmpty(StringUtil.RTrim( obj73.gxTpr_Feqrimagetype))) ? FileUtil.GetFileType( A314FEQRImage) : obj73.gxTpr_Feqrimagetype ;
 			n316FEQRImageType = false ;
 			// A blank or whitespace-only PDF name is filled from the already-loaded A420FEPDF. A
 			// non-blank name is kept as given.
