@@ -228,7 +228,7 @@ namespace GeneXus.Programs {
           new object[] {"@FECabId",SqlDbType.Decimal,15,0}
           };
           def = new CursorDef[] {
-              new CursorDef("P009Y2", "SELECT FECabId, FEFechaAlta, EmpresaId, FEFacturaEnUso FROM FEFactura WHERE EmpresaId = @AV9EmpresaId and FEFechaAlta = @AV8FEFechaAlta and FECabId = @AV10FECabId ORDER BY EmpresaId, FEFechaAlta, FECabId ",true, GxErrorMask.GX_NOMASK,false, this,prmP009Y2,1,0,true,true )
+              new CursorDef("P009Y2", "SELECT FECabId, FEFechaAlta, EmpresaId, FEFacturaEnUso FROM FEFactura WITH (UPDLOCK) WHERE EmpresaId = @AV9EmpresaId and FEFechaAlta = @AV8FEFechaAlta and FECabId = @AV10FECabId ORDER BY EmpresaId, FEFechaAlta, FECabId ",true, GxErrorMask.GX_NOMASK,false, this,prmP009Y2,1,0,true,true )
              ,new CursorDef("P009Y3", "UPDATE [FEFactura] SET [FEFacturaEnUso]=@FEFacturaEnUso  WHERE [EmpresaId] = @EmpresaId AND [FEFechaAlta] = @FEFechaAlta AND [FECabId] = @FECabId", GxErrorMask.GX_NOMASK,prmP009Y3)
           };
        }
