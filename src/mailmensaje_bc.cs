@@ -1345,8 +1345,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Concurrency check for one attachment row. Only the processed flag is compared against
-		/// the Z snapshot, so concurrent changes to other attachment columns are not detected.
+		/// Concurrency check for one attachment row. The processed flag, file type and file name
+		/// are compared against the Z snapshot.
 		/// </summary>
 		protected void CheckOptimisticConcurrency0J50( )
 		{
@@ -1359,7 +1359,7 @@ namespace GeneXus.Programs {
 					GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"MailMensajeAdjuntos"}), "RecordIsLocked", 1, "");
 					AnyError = 1 ;
 				}
-				else if ( (pr_default.getStatus(0) == 101) || ( Z356MailMensajeBodyAttachmentFileP != BC000J2_A356MailMensajeBodyAttachmentFileP[0] ) )
+				else if ( (pr_default.getStatus(0) == 101) || ( Z356MailMensajeBodyAttachmentFileP != BC000J2_A356MailMensajeBodyAttachmentFileP[0] ) || ( StringUtil.StrCmp(Z294MailMensajeBodyAttachmentFileT, BC000J2_A294MailMensajeBodyAttachmentFileT[0]) != 0 ) || ( StringUtil.StrCmp(Z293MailMensajeBodyAttachmentFileN, BC000J2_A293MailMensajeBodyAttachmentFileN[0]) != 0 ) )
 				{
 					GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"MailMensajeAdjuntos"}), "RecordWasChanged", 1, "");
 					AnyError = 1 ;
