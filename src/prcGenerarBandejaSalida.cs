@@ -175,6 +175,7 @@ namespace GeneXus.Programs {
                      // 1500.5 and a hash starting "abcdef" give base +
                      // "/consultaOnLine.aspx?7,211234560019,111,A,1234,1500.50,abcdef".
                      AV29link = AV30baseURL+"/consultaOnLine.aspx?"+StringUtil.Trim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0))+","+StringUtil.Trim( StringUtil.Str( (decimal)(A14FEEMIRUCEmisor), 12, 0))+","+StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0))+","+StringUtil.Trim( A5FEIDDocSerie)+","+StringUtil.Trim( StringUtil.Str( (decimal)(A6FEIDDocNro), 7, 0))+","+StringUtil.Trim( StringUtil.Str( A55FETOTMntPagar, 18, 2))+","+StringUtil.Substring( A231FEHash, 1, 6);
+                     AV30baseURL = "";
                   }
                   else
                   {
@@ -233,10 +234,18 @@ namespace GeneXus.Programs {
                // The first pass sends with an empty prefix. The attachment is the generated XML
                // and the address is the recipient stored on the envelope.
                new prcgrabarencorreosalida(context ).execute(  A1EmpresaId,  A304SobreEERUTEmisor,  A237SobreEEFecha,  A236SobreEEId,  "",  A196SobreEEXMLGenerado,  A248SobreEECorreoDestinatario,  AV21subject,  AV22body,  AV31MailMensajeRefInterna, out  AV19errorMsg, out  AV18error) ;
-               // The state change and the queued mail for this envelope are committed together
-               // before the next row is read. A failure on a later envelope leaves the earlier
-               // ones committed.
-               context.CommitDataStores("prcGenerarBandejaSalida");
+               // The state change and the queued mail for this envelope are committed together,
+               // or rolled back together when queuing fails, before the next row is read. A
+               // failure on a later envelope leaves the earlier ones committed.
+               if ( AV18error )
+               {
+                  new prcdebug(context ).execute(  AV19errorMsg) ;
+                  context.RollbackDataStores("prcGenerarBandejaSalida");
+               }
+               else
+               {
+                  context.CommitDataStores("prcGenerarBandejaSalida");
+               }
                pr_default.readNext(0);
             }
             pr_default.close(0);
@@ -313,7 +322,15 @@ namespace GeneXus.Programs {
                // The CFE acknowledgement text is sent to the external issuer's address, not to the
                // envelope's recipient.
                new prcgrabarencorreosalida(context ).execute(  A1EmpresaId,  A304SobreEERUTEmisor,  A237SobreEEFecha,  A236SobreEEId,  AV20prefix,  A245SobreEEACKCFE,  AV32efacRutEmisorMAil,  AV21subject,  AV22body,  AV31MailMensajeRefInterna, out  AV19errorMsg, out  AV18error) ;
-               context.CommitDataStores("prcGenerarBandejaSalida");
+               if ( AV18error )
+               {
+                  new prcdebug(context ).execute(  AV19errorMsg) ;
+                  context.RollbackDataStores("prcGenerarBandejaSalida");
+               }
+               else
+               {
+                  context.CommitDataStores("prcGenerarBandejaSalida");
+               }
                pr_default.readNext(2);
             }
             pr_default.close(2);
@@ -380,7 +397,15 @@ namespace GeneXus.Programs {
                // The envelope acknowledgement text is sent to the issuer address looked up just
                // above.
                new prcgrabarencorreosalida(context ).execute(  A1EmpresaId,  A304SobreEERUTEmisor,  A237SobreEEFecha,  A236SobreEEId,  AV20prefix,  A244SobreEEACKSobre,  AV32efacRutEmisorMAil,  AV21subject,  AV22body,  AV31MailMensajeRefInterna, out  AV19errorMsg, out  AV18error) ;
-               context.CommitDataStores("prcGenerarBandejaSalida");
+               if ( AV18error )
+               {
+                  new prcdebug(context ).execute(  AV19errorMsg) ;
+                  context.RollbackDataStores("prcGenerarBandejaSalida");
+               }
+               else
+               {
+                  context.CommitDataStores("prcGenerarBandejaSalida");
+               }
                pr_default.readNext(3);
             }
             pr_default.close(3);
