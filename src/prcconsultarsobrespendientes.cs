@@ -123,6 +123,7 @@ namespace GeneXus.Programs
 			while ( (pr_default.getStatus(0) != 101) )
 			{
 				A1EmpresaId = P000B2_A1EmpresaId[0];
+				AV28i = 1;
 				// The dynamic parameter flags are set again for every company because A1EmpresaId
 				// changes with each outer row.
 				pr_default.dynParam(1, new Object[]{ new Object[]{
