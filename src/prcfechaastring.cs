@@ -87,10 +87,9 @@ namespace GeneXus.Programs {
 			new prcconvnumeroastring2d(context ).execute( (short)(DateTimeUtil.Month( AV10Fecha)), out  GXt_char1) ;
 			GXt_char2 = AV9FechaHoraString;
 			new prcconvnumeroastring2d(context ).execute( (short)(DateTimeUtil.Day( AV10Fecha)), out  GXt_char2) ;
-			// StringUtil.Str pads the year to width 10 with no decimals; month and day come
-			// already two-digit from prcconvnumeroastring2d, e.g. 2024, 3, 7 gives year text plus
-			// "-03-07".
-			AV9FechaHoraString = StringUtil.Str( (decimal)(DateTimeUtil.Year( AV10Fecha)), 10, 0) + "-" + GXt_char1 + "-" + GXt_char2;
+			// The year is written with no decimals and trimmed; month and day come already
+			// two-digit from prcconvnumeroastring2d, e.g. 2024, 3, 7 gives "2024-03-07".
+			AV9FechaHoraString = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( AV10Fecha)), 10, 0)) + "-" + GXt_char1 + "-" + GXt_char2;
 			cleanup();
 		}
 

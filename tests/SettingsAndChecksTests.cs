@@ -60,7 +60,7 @@ namespace GeneXus.Programs.Tests
 		public void DateAsText()
 		{
 			TestDb.Fresh();
-			Assert.Equal("      2024-03-07", new prcfechaastring().executeUdp(new DateTime(2024, 3, 7, 15, 30, 0)));
+			Assert.Equal("2024-03-07", new prcfechaastring().executeUdp(new DateTime(2024, 3, 7, 15, 30, 0)));
 		}
 
 		[Fact]
