@@ -124,13 +124,13 @@ namespace GeneXus.Programs
 				// so a failure in the second leaves the first in place.
 				context.CommitDataStores("prcGenerarCFE");
 				GXt_int2 = AV13sobreEEId;
-				new prcgenerarsobreee(context ).execute( A1EmpresaId, A2FEFechaAlta, A3FECabId, out  GXt_int2) ;
+				new prcgenerarsobreee(context ).execute( AV8EmpresaId, AV9FEFechaAlta, AV10FECabId, out  GXt_int2) ;
 				AV13sobreEEId = GXt_int2;
 				context.CommitDataStores("prcGenerarCFE");
 			}
 			if ( AV15enviarSobreAlFirmar == 1 )
 			{
-				new prcenviarsobre(context ).execute(  A1EmpresaId,  AV12sobreId) ;
+				new prcenviarsobre(context ).execute(  AV8EmpresaId,  AV12sobreId) ;
 			}
 			cleanup();
 		}
