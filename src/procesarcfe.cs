@@ -634,7 +634,7 @@ namespace GeneXus.Programs
                      // set. Any field changed on the object after this line does not reach the
                      // signed document.
                      AV38Xml = ((GeneXus.Utils.GxUserType)(AV22cfe_dgi_gub_uyCFEDefType)).ToXml(false, true, "CFE", "http://cfe.dgi.gub.uy");
-                     // When FECAEncriptada is 1, the XML is written to a fixed file in DirCriptCA,
+                     // When FECAEncriptada is 1, the XML is written to a per-record file in DirCriptCA,
                      // run through an external program, and replaced by the contents of the output
                      // file. The signed text is therefore the program's output, not the serialized
                      // object.
@@ -644,11 +644,11 @@ namespace GeneXus.Programs
                         new prcgetempresaparm(context ).execute(  AV8empresaId, "DirCriptCA", out  GXt_char3) ;
                         AV79DirCryptCA = GXt_char3;
                         AV80prefixName = "CFE_" + StringUtil.Trim( StringUtil.Str( (decimal)(AV8empresaId), 18, 0)) + StringUtil.Trim( StringUtil.Str( (decimal)(AV10FECabId), 15, 0));
-                        // The file names are fixed, not built from AV80prefixName, and are
+                        // The file names are built from AV80prefixName and are
                         // appended directly to DirCriptCA, so that parameter must end with a
                         // separator.
-                        AV81ArchSinEncrypt = AV79DirCryptCA + "EnvioCfe_net_sin_encriptar.xml";
-                        AV82ArchEncrypt = AV79DirCryptCA + "EnvioCfe_net_encriptado.xml";
+                        AV81ArchSinEncrypt = AV79DirCryptCA + AV80prefixName + "_EnvioCfe_net_sin_encriptar.xml";
+                        AV82ArchEncrypt = AV79DirCryptCA + AV80prefixName + "_EnvioCfe_net_encriptado.xml";
                         new prcgrabararchivo(context ).execute(  AV81ArchSinEncrypt,  AV38Xml, out  AV78ErrorDescription, out  AV40error) ;
                         if ( A4FEIDDocTipoCFE == 131 || A4FEIDDocTipoCFE == 132 || A4FEIDDocTipoCFE == 133 || A4FEIDDocTipoCFE == 231 || A4FEIDDocTipoCFE == 232 || A4FEIDDocTipoCFE == 233 )
                         {
@@ -660,11 +660,25 @@ namespace GeneXus.Programs
                         {
                            AV77ret = (short)(GXUtil.Shell( "C:\\inetpub\\wwwroot\\CryptographyCA.exe \"" + AV81ArchSinEncrypt + "\" \"" + AV82ArchEncrypt + "\"", 1));
                         }
-                        new prccargararchivo(context ).execute(  AV82ArchEncrypt, out  AV38Xml, out  AV78ErrorDescription, out  AV40error) ;
+                        if ( ! AV40error && ( AV77ret == 0 ) )
+                        {
+                           new prccargararchivo(context ).execute(  AV82ArchEncrypt, out  AV38Xml, out  AV78ErrorDescription, out  AV40error) ;
+                        }
+                        else
+                        {
+                           AV40error = true;
+                        }
+                        if ( AV40error )
+                        {
+                           AV35FEError = "No se pudo encriptar el CFE: " + StringUtil.Trim( AV78ErrorDescription);
+                        }
                      }
-                     // AV40error is reassigned here, so from this point it reflects only signing
-                     // and then schema validation.
-                     new firmarxml(context ).execute(  AV8empresaId,  AV38Xml,  "CFE",  true, out  AV28XMLFirmado, out  AV83CertificadoThumbPrint, out  AV35FEError, out  AV40error) ;
+                     // When the encryption step did not fail, AV40error is reassigned here, so
+                     // from this point it reflects only signing and then schema validation.
+                     if ( ! AV40error )
+                     {
+                        new firmarxml(context ).execute(  AV8empresaId,  AV38Xml,  "CFE",  true, out  AV28XMLFirmado, out  AV83CertificadoThumbPrint, out  AV35FEError, out  AV40error) ;
+                     }
                      // The certificate thumbprint is stored whether or not signing reported an
                      // error.
                      A512FECertificadoThumbPrint = AV83CertificadoThumbPrint;
@@ -1095,9 +1109,9 @@ namespace GeneXus.Programs
                new prcdebugfile(context ).execute(  AV95Pgmname, "FECabId" + StringUtil.Str( (decimal)(A3FECabId), 15, 0)) ;
                // Both values are derived from A314FEQRImage at this point. They follow the path
                // stored above, or the value read from the row when nothing was stored.
-               A315FEQRImageName = FileUtil.GetFileType( A314FEQRImage);
+               A315FEQRImageName = FileUtil.GetFileName( A314FEQRImage);
                n315FEQRImageName = false;
-               A316FEQRImageType = FileUtil.GetFileName( A314FEQRImage);
+               A316FEQRImageType = FileUtil.GetFileType( A314FEQRImage);
                n316FEQRImageType = false;
                /* Using cursor P00074 */
                pr_default.execute(1, new Object[] {n103FECabEstadoFactura, A103FECabEstadoFactura, n224FECabAptaResumen, A224FECabAptaResumen, n225FECabSuperaTope, A225FECabSuperaTope, n154FEError, A154FEError, n104FECabFechaResumen, A104FECabFechaResumen, n527FECAEEspecial, A527FECAEEspecial, n6FEIDDocNro, A6FEIDDocNro, n5FEIDDocSerie, A5FEIDDocSerie, n107FECAENA, A107FECAENA, n105FECAEDnro, A105FECAEDnro, n106FECAEHnro, A106FECAEHnro, n108FECAEFA, A108FECAEFA, n109FECAEFVD, A109FECAEFVD, n528FECAECausalCAEEsp, A528FECAECausalCAEEsp, n512FECertificadoThumbPrint, A512FECertificadoThumbPrint, n102FECabTmstFirma, A102FECabTmstFirma, n232FEEstadoEntreEmpresas, A232FEEstadoEntreEmpresas, n180FECorreoReceptor, A180FECorreoReceptor, n156FEXMLFirmadoSinSobre, A156FEXMLFirmadoSinSobre, n231FEHash, A231FEHash, n259FEQRLink, A259FEQRLink, n314FEQRImage, A314FEQRImage, n315FEQRImageName, A315FEQRImageName, n316FEQRImageType, A316FEQRImageType, A1EmpresaId, A2FEFechaAlta, A3FECabId});

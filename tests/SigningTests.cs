@@ -34,6 +34,7 @@ namespace GeneXus.Programs.Tests
 				Assert.Equal("U", Scalar("SELECT CAEUtilizadoEstado FROM CAESCAESUtilizados WHERE CAEUtilizadoNro = 1"));
 				string qr = ((string)Scalar("SELECT FEQRImage FROM FEFactura")).Replace('\\', Path.DirectorySeparatorChar);
 				Assert.True(File.Exists(qr), qr);
+				Assert.Equal((Path.GetFileNameWithoutExtension(qr), Path.GetExtension(qr).TrimStart('.')), ((string)Scalar("SELECT FEQRImageName FROM FEFactura"), (string)Scalar("SELECT FEQRImageType FROM FEFactura")));
 				File.Delete(qr);
 			}
 			finally
@@ -73,6 +74,18 @@ namespace GeneXus.Programs.Tests
 			Assert.Equal("ER", SignWith(2));
 			Assert.Equal("No existe certificado vigente de la empresa", Scalar("SELECT FEError FROM FEFactura"));
 			Assert.Equal("A", Scalar("SELECT CAEUtilizadoEstado FROM CAESCAESUtilizados WHERE CAEUtilizadoNro = 1"));
+		}
+
+		[Fact]
+		public void FailedEncryptionIsAnErrorAndNothingIsSigned()
+		{
+			TestInvoice.Store();
+			string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName + Path.DirectorySeparatorChar;
+			TestDb.Exec("UPDATE FEFactura SET FECAEncriptada = 1; INSERT INTO EmpresaParametro VALUES (1, 'DirCriptCA', @0)", dir);
+			Assert.Equal("ER", SignWith(1));
+			Assert.StartsWith("No se pudo encriptar el CFE", (string)Scalar("SELECT FEError FROM FEFactura"));
+			Assert.Equal("", Scalar("SELECT FEXMLFirmadoSinSobre FROM FEFactura"));
+			Directory.Delete(dir, true);
 		}
 
 		[Fact]
