@@ -153,31 +153,31 @@ namespace GeneXus.Programs {
          // queuing, because the work runs later on another thread.
          objexportwwfacturaelectronica.context.SetSubmitInitialConfig(context);
          objexportwwfacturaelectronica.initialize();
+         aP0_empresaID=objexportwwfacturaelectronica.AV11empresaID;
+         aP1_FECabEstadoFactura=objexportwwfacturaelectronica.AV14FECabEstadoFactura;
+         aP2_FEEmiRznSoc=objexportwwfacturaelectronica.AV16FEEmiRznSoc;
+         aP3_FEEstadoEntreEmpresas=objexportwwfacturaelectronica.AV17FEEstadoEntreEmpresas;
+         aP4_FEFacturaIDUnico=objexportwwfacturaelectronica.AV18FEFacturaIDUnico;
+         aP5_FEFechaAltafin=objexportwwfacturaelectronica.AV19FEFechaAltafin;
+         aP6_FEFechaAltaIni=objexportwwfacturaelectronica.AV20FEFechaAltaIni;
+         aP7_FEFechaResumenIni=objexportwwfacturaelectronica.AV123FEFechaResumenIni;
+         aP8_FEFechaResumenFin=objexportwwfacturaelectronica.AV122FEFechaResumenFin;
+         aP9_FEIDDocNro=objexportwwfacturaelectronica.AV21FEIDDocNro;
+         aP10_FEIDDocSerie=objexportwwfacturaelectronica.AV22FEIDDocSerie;
+         aP11_FEIDDocTipoCFE=objexportwwfacturaelectronica.AV23FEIDDocTipoCFE;
+         aP12_FERECDOCRECEP=objexportwwfacturaelectronica.AV24FERECDOCRECEP;
+         aP13_FERecRznSocRecep=objexportwwfacturaelectronica.AV25FERecRznSocRecep;
+         aP14_SucursalCodDgiSuc=objexportwwfacturaelectronica.AV32SucursalCodDgiSuc;
+         aP15_FECabIdFiltro=objexportwwfacturaelectronica.AV15FECabIdFiltro;
+         aP16_soloConError=objexportwwfacturaelectronica.AV31soloConError;
+         aP17_Ferespuestaconfirmada=objexportwwfacturaelectronica.AV26Ferespuestaconfirmada;
+         aP18_ComprobantesExternos=objexportwwfacturaelectronica.AV9ComprobantesExternos;
+         aP22_TipoDocumento=objexportwwfacturaelectronica.AV148TipoDocumento;
          // The new instance is passed as the state object. executePrivateCatch runs executePrivate
          // on that instance, not on this one.
          ThreadPool.QueueUserWorkItem( (o) => executePrivateCatch((exportwwfacturaelectronica)o), objexportwwfacturaelectronica);
-         aP0_empresaID=this.AV11empresaID;
-         aP1_FECabEstadoFactura=this.AV14FECabEstadoFactura;
-         aP2_FEEmiRznSoc=this.AV16FEEmiRznSoc;
-         aP3_FEEstadoEntreEmpresas=this.AV17FEEstadoEntreEmpresas;
-         aP4_FEFacturaIDUnico=this.AV18FEFacturaIDUnico;
-         aP5_FEFechaAltafin=this.AV19FEFechaAltafin;
-         aP6_FEFechaAltaIni=this.AV20FEFechaAltaIni;
-         aP7_FEFechaResumenIni=this.AV123FEFechaResumenIni;
-         aP8_FEFechaResumenFin=this.AV122FEFechaResumenFin;
-         aP9_FEIDDocNro=this.AV21FEIDDocNro;
-         aP10_FEIDDocSerie=this.AV22FEIDDocSerie;
-         aP11_FEIDDocTipoCFE=this.AV23FEIDDocTipoCFE;
-         aP12_FERECDOCRECEP=this.AV24FERECDOCRECEP;
-         aP13_FERecRznSocRecep=this.AV25FERecRznSocRecep;
-         aP14_SucursalCodDgiSuc=this.AV32SucursalCodDgiSuc;
-         aP15_FECabIdFiltro=this.AV15FECabIdFiltro;
-         aP16_soloConError=this.AV31soloConError;
-         aP17_Ferespuestaconfirmada=this.AV26Ferespuestaconfirmada;
-         aP18_ComprobantesExternos=this.AV9ComprobantesExternos;
          aP19_Filename=this.AV27Filename;
          aP20_ErrorMessage=this.AV12ErrorMessage;
-         aP22_TipoDocumento=this.AV148TipoDocumento;
       }
 
       /// <summary>

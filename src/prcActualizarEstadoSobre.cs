@@ -178,15 +178,15 @@ namespace GeneXus.Programs {
       objprcactualizarestadosobre.AV11errorMsg = aP6_errorMsg;
       objprcactualizarestadosobre.context.SetSubmitInitialConfig(context);
       objprcactualizarestadosobre.initialize();
+      aP1_SobreEEID=objprcactualizarestadosobre.AV9SobreEEID;
+      aP2_sobreEnviado=objprcactualizarestadosobre.AV12sobreEnviado;
+      aP3_SobreACKSobreEnviado=objprcactualizarestadosobre.AV14SobreACKSobreEnviado;
+      aP4_sobreACKCFEEnviado=objprcactualizarestadosobre.AV13sobreACKCFEEnviado;
+      aP5_error=objprcactualizarestadosobre.AV10error;
+      aP6_errorMsg=objprcactualizarestadosobre.AV11errorMsg;
       // The update runs later on a thread pool thread with its own context. This call returns as
       // soon as the work is queued.
       ThreadPool.QueueUserWorkItem( new WaitCallback(executePrivateCatch),objprcactualizarestadosobre);
-      aP1_SobreEEID=this.AV9SobreEEID;
-      aP2_sobreEnviado=this.AV12sobreEnviado;
-      aP3_SobreACKSobreEnviado=this.AV14SobreACKSobreEnviado;
-      aP4_sobreACKCFEEnviado=this.AV13sobreACKCFEEnviado;
-      aP5_error=this.AV10error;
-      aP6_errorMsg=this.AV11errorMsg;
     }
 
     private void executePrivateCatch( Object stateInfo )

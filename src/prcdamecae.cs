@@ -181,9 +181,11 @@ namespace GeneXus.Programs
 			// copies the caller's submit configuration into it before it runs.
 			objprcdamecae.context.SetSubmitInitialConfig(context);
 			objprcdamecae.initialize();
-			// Runs the copy on a thread-pool thread and returns at once. The outputs below come
-			// from this instance, not the queued copy, so they hold whatever this instance last
-			// held, not the new result.
+			aP13_CAESCAEEspecial=objprcdamecae.AV28CAESCAEEspecial;
+			// Runs the copy on a thread-pool thread and returns at once. The by-reference
+			// argument above keeps the caller's value. The outputs below come from this instance,
+			// not the queued copy, so they hold whatever this instance last held, not the new
+			// result.
 			System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback( executePrivateCatch ), objprcdamecae);
 			aP6_CAEFA=this.AV12CAEFA;
 			aP7_CAEFVD=this.AV13CAEFVD;
@@ -192,7 +194,6 @@ namespace GeneXus.Programs
 			aP10_CAENA=this.AV22CAENA;
 			aP11_FEIDDOCSerie=this.AV19FEIDDOCSerie;
 			aP12_FEIDDocNro=this.AV18FEIDDocNro;
-			aP13_CAESCAEEspecial=this.AV28CAESCAEEspecial;
 			aP14_CAESCausalCAEEsp=this.AV29CAESCausalCAEEsp;
 			aP15_CAEOK=this.AV14CAEOK;
 		}

@@ -77,10 +77,10 @@ namespace GeneXus.Programs {
 			objprocesoaceptarcomprobantesee.AV8FECabID = aP2_FECabID;
 			objprocesoaceptarcomprobantesee.context.SetSubmitInitialConfig(context);
 			objprocesoaceptarcomprobantesee.initialize();
+			aP0_empresaId=objprocesoaceptarcomprobantesee.AV10empresaId;
+			aP1_FEFechaAlta=objprocesoaceptarcomprobantesee.AV9FEFechaAlta;
+			aP2_FECabID=objprocesoaceptarcomprobantesee.AV8FECabID;
 			System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback( executePrivateCatch ),objprocesoaceptarcomprobantesee);
-			aP0_empresaId=this.AV10empresaId;
-			aP1_FEFechaAlta=this.AV9FEFechaAlta;
-			aP2_FECabID=this.AV8FECabID;
 		}
 
 		private void executePrivateCatch( Object stateInfo )

@@ -85,14 +85,14 @@ namespace GeneXus.Programs {
 			objrcomprobantecfe.AV6FEHash = aP4_FEHash;
 			objrcomprobantecfe.context.SetSubmitInitialConfig(context);
 			objrcomprobantecfe.initialize();
+			aP0_EmpresaId=objrcomprobantecfe.AV2EmpresaId;
+			aP1_FEFechaAlta=objrcomprobantecfe.AV3FEFechaAlta;
+			aP2_FECabId=objrcomprobantecfe.AV4FECabId;
+			aP3_NomPdf=objrcomprobantecfe.AV5NomPdf;
+			aP4_FEHash=objrcomprobantecfe.AV6FEHash;
 			// The new instance has its own context, and the call returns without waiting for the
 			// report to finish.
 			System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(executePrivateCatch),objrcomprobantecfe);
-			aP0_EmpresaId=this.AV2EmpresaId;
-			aP1_FEFechaAlta=this.AV3FEFechaAlta;
-			aP2_FECabId=this.AV4FECabId;
-			aP3_NomPdf=this.AV5NomPdf;
-			aP4_FEHash=this.AV6FEHash;
 		}
 
 		private void executePrivateCatch( object stateInfo )
