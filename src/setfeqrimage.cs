@@ -208,9 +208,9 @@ namespace GeneXus.Programs {
                n314FEQRImage = false;
                // The value assigned to each of these columns is taken exactly as the code computes
                // it; keep the field and its null flag together when changing either one.
-               A315FEQRImageName = FileUtil.GetFileType( A314FEQRImage);
+               A315FEQRImageName = FileUtil.GetFileName( A314FEQRImage);
                n315FEQRImageName = false;
-               A316FEQRImageType = FileUtil.GetFileName( A314FEQRImage);
+               A316FEQRImageType = FileUtil.GetFileType( A314FEQRImage);
                n316FEQRImageType = false;
                /* Using cursor P00B36 */
                pr_default.execute(4, new Object[] {n314FEQRImage, A314FEQRImage, n315FEQRImageName, A315FEQRImageName, n316FEQRImageType, A316FEQRImageType, A1EmpresaId, A2FEFechaAlta, A3FECabId});
