@@ -74,8 +74,7 @@ namespace GeneXus.Programs {
             A315FEQRImageName = BC000141_A315FEQRImageName[0] ;
             n315FEQRImageName = BC000141_n315FEQRImageName[0] ;
             // The QR image's Filename takes the value of FEQRImageName, and its Filetype takes the
-            // value of FEQRImageType. Both are
-            // derived from the row and have no null flag of their own.
+            // value of FEQRImageType. Both are derived from the row and have no null flag of their own.
             A314FEQRImage_Filename = A315FEQRImageName;
             A422FEPDFType = BC000141_A422FEPDFType[0] ;
             n422FEPDFType = BC000141_n422FEPDFType[0] ;
