@@ -237,15 +237,7 @@ namespace GeneXus.Programs {
                // The state change and the queued mail for this envelope are committed together,
                // or rolled back together when queuing fails, before the next row is read. A
                // failure on a later envelope leaves the earlier ones committed.
-               if ( AV18error )
-               {
-                  new prcdebug(context ).execute(  AV19errorMsg) ;
-                  context.RollbackDataStores("prcGenerarBandejaSalida");
-               }
-               else
-               {
-                  context.CommitDataStores("prcGenerarBandejaSalida");
-               }
+               CommitOrRollbackEnvelope( ) ;
                pr_default.readNext(0);
             }
             pr_default.close(0);
@@ -322,15 +314,7 @@ namespace GeneXus.Programs {
                // The CFE acknowledgement text is sent to the external issuer's address, not to the
                // envelope's recipient.
                new prcgrabarencorreosalida(context ).execute(  A1EmpresaId,  A304SobreEERUTEmisor,  A237SobreEEFecha,  A236SobreEEId,  AV20prefix,  A245SobreEEACKCFE,  AV32efacRutEmisorMAil,  AV21subject,  AV22body,  AV31MailMensajeRefInterna, out  AV19errorMsg, out  AV18error) ;
-               if ( AV18error )
-               {
-                  new prcdebug(context ).execute(  AV19errorMsg) ;
-                  context.RollbackDataStores("prcGenerarBandejaSalida");
-               }
-               else
-               {
-                  context.CommitDataStores("prcGenerarBandejaSalida");
-               }
+               CommitOrRollbackEnvelope( ) ;
                pr_default.readNext(2);
             }
             pr_default.close(2);
@@ -397,15 +381,7 @@ namespace GeneXus.Programs {
                // The envelope acknowledgement text is sent to the issuer address looked up just
                // above.
                new prcgrabarencorreosalida(context ).execute(  A1EmpresaId,  A304SobreEERUTEmisor,  A237SobreEEFecha,  A236SobreEEId,  AV20prefix,  A244SobreEEACKSobre,  AV32efacRutEmisorMAil,  AV21subject,  AV22body,  AV31MailMensajeRefInterna, out  AV19errorMsg, out  AV18error) ;
-               if ( AV18error )
-               {
-                  new prcdebug(context ).execute(  AV19errorMsg) ;
-                  context.RollbackDataStores("prcGenerarBandejaSalida");
-               }
-               else
-               {
-                  context.CommitDataStores("prcGenerarBandejaSalida");
-               }
+               CommitOrRollbackEnvelope( ) ;
                pr_default.readNext(3);
             }
             pr_default.close(3);
@@ -413,6 +389,23 @@ namespace GeneXus.Programs {
          // Runs on both paths, so connections owned by this instance are closed even when the
          // cut-off has passed.
          this.cleanup();
+      }
+
+      /// <summary>
+      /// Ends one envelope's pass: its flag change and its queued mail are committed together, or
+      /// rolled back together (and the message logged) when queuing the mail failed.
+      /// </summary>
+      protected void CommitOrRollbackEnvelope( )
+      {
+         if ( AV18error )
+         {
+            new prcdebug(context ).execute(  AV19errorMsg) ;
+            context.RollbackDataStores("prcGenerarBandejaSalida");
+         }
+         else
+         {
+            context.CommitDataStores("prcGenerarBandejaSalida");
+         }
       }
 
       /// <summary>
