@@ -68,7 +68,6 @@ namespace GeneXus.Programs {
             catch ( Exception e )
             {
                 GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-                throw e;
             }
         }
 

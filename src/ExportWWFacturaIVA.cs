@@ -279,7 +279,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Entry point on the worker thread. Any exception is logged to the event log under "Design"
-      /// and then rethrown.
+      /// and not rethrown, since left unhandled on the pool thread it would end the process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -290,7 +290,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

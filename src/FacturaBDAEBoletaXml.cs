@@ -106,7 +106,8 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Thread pool callback. Any exception from the build is written to the event log under the
-		/// "Design" source and then rethrown.
+		/// "Design" source and not rethrown, since left unhandled on the pool thread it would end the
+		/// process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -116,10 +117,7 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// Logging happens before the rethrow so the failure is recorded whatever happens
-				// to the exception afterwards.
 				GXUtil.SaveToEventLog("Design", e);
-				throw ;
 			}
 		}
 

@@ -118,10 +118,9 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // The exception is logged to the event log under "Design" and then rethrown. This
-            // method runs on a thread-pool thread, so the rethrown exception is unhandled there,
-            // and in .NET that ends the process.
-            throw ;
+            // The exception is logged to the event log under "Design" and not rethrown. This
+            // method runs on a thread-pool thread, so a rethrown exception would be unhandled
+            // there, and in .NET that ends the process.
          }
       }
 

@@ -105,9 +105,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // The rethrow happens on a pool thread, so the caller of executeSubmit never sees it;
-            // the event log entry is the only trace.
-            throw;
+            // Not rethrown: on a pool thread the caller of executeSubmit would never see it and it
+            // would end the process; the event log entry is the only trace.
          }
       }
 

@@ -80,9 +80,9 @@ namespace GeneXus.Programs {
             }
             catch ( Exception e )
             {
-                // The failure is logged to the event log before it is rethrown.
+                // The failure is logged to the event log and not rethrown, since unhandled on the
+                // pool thread it would end the process.
                 GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-                throw e;
             }
         }
 

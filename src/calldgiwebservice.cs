@@ -108,7 +108,6 @@ public class calldgiwebservice : GXProcedure
 		catch ( Exception e )
 		{
 			GXUtil.SaveToEventLog("Design", e);
-			throw e;
 		}
 	}
 

@@ -192,11 +192,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The exception is logged before rethrowing because, on a thread pool thread, no
-            // calling code of this class sees it.
+            // The exception is logged and not rethrown because, on a thread pool thread, no
+            // calling code of this class sees it and an unhandled one ends the process.
             GXUtil.SaveToEventLog("Design", e);
-            // A bare throw keeps the original stack trace of the exception.
-            throw;
          }
       }
 

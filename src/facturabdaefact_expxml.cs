@@ -135,10 +135,9 @@ public class facturabdaefact_expxml : GXProcedure
       }
       catch ( Exception e )
       {
-         // The exception is written to the event log under "Design" before it is rethrown, since
-         // no caller waits on the pool thread to see it.
+         // The exception is written to the event log under "Design" and not rethrown, since no
+         // caller waits on the pool thread to see it and an unhandled one ends the process.
          GXUtil.SaveToEventLog("Design", e);
-         throw;
       }
    }
 

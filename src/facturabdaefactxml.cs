@@ -104,8 +104,8 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// Entry point for the queued work. The exception is written to the event log under
-		/// "Design" before it is rethrown, because no caller is waiting on this thread to record
-		/// it.
+		/// "Design" and not rethrown, because no caller is waiting on this thread to record it and
+		/// an unhandled one ends the process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -116,7 +116,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw;
 			}
 		}
 

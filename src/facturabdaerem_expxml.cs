@@ -99,8 +99,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Thread-pool entry point. The exception is written to the event log under "Design", then
-      /// rethrown out of the callback.
+      /// Thread-pool entry point. The exception is written to the event log under "Design" and
+      /// not rethrown out of the callback, where it would be unhandled and end the process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -111,7 +111,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

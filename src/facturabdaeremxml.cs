@@ -103,8 +103,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Thread-pool callback. Errors are written to the event log and then rethrown on the
-		/// worker thread.
+		/// Thread-pool callback. Errors are written to the event log and not rethrown on the
+		/// worker thread, where they would be unhandled and end the process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -115,7 +115,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -135,10 +135,9 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				// The exception is logged under "Design" and then raised again on the pool thread.
-				// Nothing shown here catches it on that thread, so by .NET rules it is unhandled
-				// there and ends the process.
-				throw e;
+				// The exception is logged under "Design" and not raised again on the pool thread:
+				// nothing catches it on that thread, so by .NET rules it would be unhandled there
+				// and end the process.
 			}
 		}
 

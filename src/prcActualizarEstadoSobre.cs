@@ -199,7 +199,6 @@ namespace GeneXus.Programs {
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("Design", e);
-         throw;
       }
     }
 

@@ -71,9 +71,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             // Exceptions on the pool thread reach no caller, so they are written to the event log
-            // before rethrowing.
+            // and not rethrown, which would end the process.
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

@@ -112,9 +112,9 @@ namespace GeneXus.Programs {
       }
       catch ( Exception e )
       {
-         // The failure is written to the event log under "Design" and then rethrown.
+         // The failure is written to the event log under "Design" and not rethrown, since left
+         // unhandled on the pool thread it would end the process.
          GXUtil.SaveToEventLog("Design", e);
-         throw;
       }
     }
 

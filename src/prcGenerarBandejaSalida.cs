@@ -74,8 +74,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Logs any failure to the event log and rethrows. The rethrow is unhandled on the pool
-      /// thread and never reaches the code that called executeSubmit.
+      /// Logs any failure to the event log and does not rethrow: a rethrow would be unhandled on
+      /// the pool thread, never reach the code that called executeSubmit, and end the process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -86,7 +86,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw ;
          }
       }
 

@@ -93,8 +93,8 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // Logged before rethrowing, because on a pool thread no caller receives the exception.
-            throw e ;
+            // Logged and not rethrown: on a pool thread no caller receives the exception, and an
+            // unhandled one ends the process.
          }
       }
 

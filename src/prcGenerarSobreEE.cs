@@ -112,9 +112,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The exception is logged before it is rethrown on the pool thread.
+            // The exception is logged and not rethrown on the pool thread, where it would be
+            // unhandled and end the process.
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

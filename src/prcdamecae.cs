@@ -209,7 +209,6 @@ namespace GeneXus.Programs
 				GXUtil.SaveToEventLog("Design", e);
 				// The exception is written to the event log and then re-raised on the pool thread,
 				// where nothing in this class catches it.
-				throw e;
 			}
 		}
 

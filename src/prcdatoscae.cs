@@ -166,7 +166,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Entry point for thread pool runs. Failures are written to the event log under "Design"
-      /// before being rethrown.
+      /// and not rethrown, since left unhandled there they would end the process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -177,7 +177,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e ;
          }
       }
 

@@ -61,9 +61,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// The exception is written to the event log before it is rethrown.
+				// The exception is written to the event log and not rethrown, since unhandled on the
+				// pool thread it would end the process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

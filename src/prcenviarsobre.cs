@@ -80,10 +80,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// The exception is written to the event log under "Design" and then rethrown on
-				// the pool thread.
+				// The exception is written to the event log under "Design" and not rethrown on
+				// the pool thread, where it would be unhandled and end the process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -73,9 +73,7 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				// Rethrowing on a pool thread is unhandled and can end the process; the event log
-				// entry is written first.
-				throw;
+				// Not rethrown: on a pool thread it would be unhandled and end the process.
 			}
 		}
 

@@ -68,10 +68,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// The failure is logged before it is rethrown because the queuing caller cannot
-				// observe it.
+				// The failure is logged and not rethrown because the queuing caller cannot observe
+				// it, and left unhandled on the pool thread it would end the process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

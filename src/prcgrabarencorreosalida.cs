@@ -143,7 +143,6 @@ namespace GeneXus.Programs
 				GXUtil.SaveToEventLog("Design", e);
 				// The exception is logged first because it is raised on a pool thread, where the
 				// caller cannot catch it.
-				throw e;
 			}
 		}
 

@@ -152,10 +152,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// Writes the exception to the event log before rethrowing, because an exception on
-				// a pool thread has no caller to receive it.
+				// Writes the exception to the event log and does not rethrow it, because an exception
+				// on a pool thread has no caller to receive it and, unhandled, ends the process.
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e ;
 			}
 		}
 

@@ -111,9 +111,8 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				// Exceptions on the pool thread are written to the event log under "Design" and
-				// then rethrown.
+				// not rethrown, since unhandled there they would end the process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -110,8 +110,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Any exception from the queued run is written to the event log under "Design" and then
-      /// rethrown on that thread.
+      /// Any exception from the queued run is written to the event log under "Design" and not
+      /// rethrown on that thread, where it would be unhandled and end the process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -122,7 +122,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

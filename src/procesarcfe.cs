@@ -111,7 +111,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// The exception is logged under "Design" and then rethrown on the pool thread.
+      /// The exception is logged under "Design" and not rethrown: left unhandled on the pool
+      /// thread, it would end the process.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -122,7 +123,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

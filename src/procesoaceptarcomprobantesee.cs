@@ -91,9 +91,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// Failures on the background thread are logged before being rethrown.
+				// Failures on the background thread are logged and not rethrown, since an exception
+				// left unhandled there would end the process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

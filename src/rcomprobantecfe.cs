@@ -103,10 +103,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// Logs the failure before rethrowing, since a thread-pool callback has no caller
-				// to receive it.
+				// Logs the failure and does not rethrow it, since a thread-pool callback has no
+				// caller to receive it and an unhandled exception there ends the process.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e ;
 			}
 		}
 
